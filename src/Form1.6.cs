@@ -10,7 +10,7 @@ using System.Diagnostics;
 using Microsoft.Win32;
 using BackgroundChanger;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
 namespace Logon_WorkShop
 {
