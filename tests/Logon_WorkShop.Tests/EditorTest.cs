@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Logon_WorkShop;
+using Xunit;
+
+[assembly: Xunit.v3.Parallelization(Mode = Xunit.Sdk.ParallelMode.None)]
+
+namespace Logon_WorkShop.Tests
+{
+    /// <summary>Starts Form1 as the program does, on a fresh copy of the program's data beside the test exe.</summary>
+    public abstract class EditorTest : IDisposable
+    {
+        protected static readonly string Here = Application.StartupPath;
+        protected static readonly string Skin = Path.Combine(Here, "Logons", "Default");
+        protected static readonly string Bitmaps = Path.Combine(Skin, "Bitmap");
+        protected readonly Form1 Form;
+
+        static EditorTest()
+        {
+            if (!Directory.Exists(Path.Combine(Here, "pristine")))
+            {
+                CopyFolder(Path.Combine(Here, "Logons"), Path.Combine(Here, "pristine", "Logons"));
+                File.Copy(Path.Combine(Here, "etool.xml"), Path.Combine(Here, "pristine", "etool.xml"));
+            }
+        }
+
+        protected EditorTest()
+        {
+            Directory.Delete(Path.Combine(Here, "Logons"), true);
+            CopyFolder(Path.Combine(Here, "pristine", "Logons"), Path.Combine(Here, "Logons"));
+            File.Copy(Path.Combine(Here, "pristine", "etool.xml"), Path.Combine(Here, "etool.xml"), true);
+            Directory.SetCurrentDirectory(Here);
+            Prepare();
+            Form = new Form1();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        protected virtual void Prepare()
+        {
+        }
+
+        public void Dispose()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                open.Dispose();
+            }
+        }
+
+        protected static void CopyFolder(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+            {
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            }
+            foreach (string folder in Directory.GetDirectories(from))
+            {
+                CopyFolder(folder, Path.Combine(to, Path.GetFileName(folder)));
+            }
+        }
+
+        protected T Get<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        protected TextBox Box(string name) => Get<TextBox>(name);
+
+        protected ComboBox Combo(string name) => Get<ComboBox>(name);
+
+        protected void Click(string name) => Get<ToolStripMenuItem>(name).PerformClick();
+
+        protected void Press(string name) => Get<Button>(name).PerformClick();
+
+        /// <summary>Answers the next modal dialog from a timer, as a user would, and returns what it showed.</summary>
+        protected static Func<string> Answer(Action<Form> answer)
+        {
+            string shown = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    shown = text != null ? (string)text.GetValue(dialog) : dialog.Text;
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+            return () => shown;
+        }
+
+        protected static Func<string> Ok() => Answer(dialog => dialog.Close());
+
+        /// <summary>Types a file name into an open or save dialog and presses its button.</summary>
+        protected static Func<string> Choose(string file) => Answer(dialog =>
+        {
+            Control name = All(dialog).First(c => c is ComboBox && c.Enabled && c.Visible && c.Width > 200);
+            name.Text = file;
+            All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "&Open" || b.Text == "&Save").PerformClick();
+        });
+
+        protected static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in All(child))
+                {
+                    yield return grandchild;
+                }
+            }
+        }
+    }
+}
