@@ -181,7 +181,7 @@ namespace Logon_WorkShop
                 + "rp\" borderthickness=\"rect(" + UPZMleft.Text + "rp, " + UPZMup.Text + "rp, " + UPZMright.Text + "rp, " + UPZMdown.Text
                 + "rp)\" background=\"resbmp(12223,7,-1,0,0,1,1)\"/><if HighDPI=\"true\"><ZoomableElement background=\"resbmp(12238, 7,-1,0,0,1,1)\"/></if></if><if ElementZoomed=\"false\"><ZoomableElement width=\""
                 + UPNwidth.Text + "rp\" height=\"" + UPNheight.Text
-                + "rp\" borderthickness=\"rect(" + UPNPleft.Text + "rp, " + UPNPup.Text + "rp, " + UPNPright.Text + "rp, " + UPNPdown.Text
+                + "rp\" borderthickness=\"rect(" + UPNMleft.Text + "rp, " + UPNMup.Text + "rp, " + UPNMright.Text + "rp, " + UPNMdown.Text
                 + "rp)\" background=\"resbmp(12222,7,-1,0,0,1,1)\"/>";
 
             s46.Text = "<ZoomableElement width=\"" + UPZPwidth.Text + "rp\" height=\"" + UPZPheight.Text

@@ -4286,10 +4286,9 @@ namespace Logon_WorkShop
             this.sout.MaxLength = 2147483647;
             this.sout.Multiline = true;
             this.sout.Name = "sout";
-            this.sout.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.sout.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.sout.Size = new System.Drawing.Size(950, 138);
             this.sout.TabIndex = 0;
-            this.sout.WordWrap = false;
             // 
             // button2
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -45,6 +46,7 @@ namespace Logon_WorkShop.Tests
 
         public void Dispose()
         {
+            timer?.Dispose();
             foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
             {
                 open.Dispose();
@@ -77,35 +79,47 @@ namespace Logon_WorkShop.Tests
 
         protected void Press(string name) => Get<Button>(name).PerformClick();
 
-        /// <summary>Answers the next modal dialog from a timer, as a user would, and returns what it showed.</summary>
-        protected static Func<string> Answer(Action<Form> answer)
+        /// <summary>What each modal dialog showed, in order; a timer answers them as a user would.</summary>
+        protected readonly List<string> Shown = new List<string>();
+        private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private Timer timer;
+
+        /// <summary>The next dialogs get these answers, in order; any other dialog is closed.</summary>
+        protected void Answer(params Action<Form>[] next)
         {
-            string shown = null;
-            Timer timer = new Timer { Interval = 50 };
+            foreach (Action<Form> answer in next)
+            {
+                answers.Enqueue(answer);
+            }
+            if (timer != null)
+            {
+                return;
+            }
+            timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog != null)
+                if (dialog == null || dialog.Tag as string == "answered")
                 {
-                    timer.Stop();
-                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    shown = text != null ? (string)text.GetValue(dialog) : dialog.Text;
-                    answer(dialog);
+                    return;
                 }
+                dialog.Tag = "answered";
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Shown.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
+                (answers.Count > 0 ? answers.Dequeue() : Close)(dialog);
             };
             timer.Start();
-            return () => shown;
         }
 
-        protected static Func<string> Ok() => Answer(dialog => dialog.Close());
+        protected static void Close(Form dialog) => dialog.Close();
 
         /// <summary>Types a file name into an open or save dialog and presses its button.</summary>
-        protected static Func<string> Choose(string file) => Answer(dialog =>
+        protected static Action<Form> Choose(string file) => dialog =>
         {
-            Control name = All(dialog).First(c => c is ComboBox && c.Enabled && c.Visible && c.Width > 200);
+            Control name = All(dialog).First(c => c is ComboBox && c.Visible && c.Width > 200);
             name.Text = file;
-            All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "&Open" || b.Text == "&Save").PerformClick();
-        });
+            All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
+        };
 
         protected static System.Collections.Generic.IEnumerable<Control> All(Control parent)
         {
