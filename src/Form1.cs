@@ -264,6 +264,7 @@ namespace Logon_WorkShop
             key2.CreateSubKey("Background");
             Microsoft.Win32.RegistryKey key3 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Authentication\\LogonUI\\Background");
             key3.SetValue("OEMBackground", (object)1, Microsoft.Win32.RegistryValueKind.DWord);
+            System.IO.File.Copy(this.label151.Text.Replace("\\Bitmap", "\\") + "Background.jpg", an);
             System.IO.FileInfo fi = new System.IO.FileInfo(an);
             if (fi.Length >= 262144 /* 256KB */)
             {

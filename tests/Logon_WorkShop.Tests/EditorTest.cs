@@ -79,6 +79,32 @@ namespace Logon_WorkShop.Tests
 
         protected void Press(string name) => Get<Button>(name).PerformClick();
 
+        /// <summary>Clicks a control that has no PerformClick, as the mouse does.</summary>
+        protected static void ClickOn(Control control) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+
+        /// <summary>Waits, pumping messages, until the condition holds or ten seconds pass.</summary>
+        protected static bool Within(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(10); !condition() && DateTime.Now < end;)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return condition();
+        }
+
+        /// <summary>A blank 32-bit picture of the given size, saved in the given format under the scratch temp folder.</summary>
+        protected static string Picture(string name, int width, int height, System.Drawing.Imaging.ImageFormat format)
+        {
+            string file = Path.Combine(Environment.GetEnvironmentVariable("temp"), name);
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+            {
+                bitmap.Save(file, format);
+            }
+            return file;
+        }
+
         /// <summary>What each modal dialog showed, in order; a timer answers them as a user would.</summary>
         protected readonly List<string> Shown = new List<string>();
         private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
