@@ -563,6 +563,7 @@ namespace Logon_WorkShop
                 }
             }
             reader.Dispose();
+            treader.Dispose();
             ABpane.Visible = true;
             ABpane.Dock = DockStyle.Fill;
             CBpane.Visible = false;

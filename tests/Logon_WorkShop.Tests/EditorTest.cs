@@ -132,7 +132,15 @@ namespace Logon_WorkShop.Tests
                 dialog.Tag = "answered";
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Shown.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
-                (answers.Count > 0 ? answers.Dequeue() : Close)(dialog);
+                try
+                {
+                    (answers.Count > 0 ? answers.Dequeue() : Close)(dialog);
+                }
+                catch (Exception error)
+                {
+                    Shown.Add(error.Message);
+                    dialog.Close();
+                }
             };
             timer.Start();
         }
@@ -142,7 +150,7 @@ namespace Logon_WorkShop.Tests
         /// <summary>Types a file name into an open or save dialog and presses its button.</summary>
         protected static Action<Form> Choose(string file) => dialog =>
         {
-            Control name = All(dialog).First(c => c is ComboBox && c.Visible && c.Width > 200);
+            Control name = All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Visible);
             name.Text = file;
             All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
         };
