@@ -23,7 +23,10 @@ namespace BackgroundChanger
         {
             BackgroundWorker worker = sender as BackgroundWorker;
             string folder = Environment.GetEnvironmentVariable("windir") + @"\System32\oobe\info\backgrounds";
-            Directory.CreateDirectory(folder);
+            if (!Directory.Exists(folder))
+            {
+                Directory.CreateDirectory(folder);
+            }
             ImageCodecInfo jpeg = Array.Find(ImageCodecInfo.GetImageEncoders(), codec => codec.MimeType == "image/jpeg");
             byte[] bytes;
             using (Image source = Image.FromStream(new MemoryStream(File.ReadAllBytes(image))))

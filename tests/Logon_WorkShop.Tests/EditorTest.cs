@@ -79,6 +79,12 @@ namespace Logon_WorkShop.Tests
 
         protected void Press(string name) => Get<Button>(name).PerformClick();
 
+        protected void Pick(string part)
+        {
+            TreeView tree = Get<TreeView>("treeView1");
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().First(node => node.Text == part);
+        }
+
         /// <summary>Clicks a control that has no PerformClick, as the mouse does.</summary>
         protected static void ClickOn(Control control) =>
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
