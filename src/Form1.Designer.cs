@@ -857,9 +857,9 @@ namespace Logon_WorkShop
             "Disable Button",
             "Top",
             "Bottom"});
-            this.comboBox6.Location = new System.Drawing.Point(250, 12);
+            this.comboBox6.Location = new System.Drawing.Point(230, 12);
             this.comboBox6.Name = "comboBox6";
-            this.comboBox6.Size = new System.Drawing.Size(200, 21);
+            this.comboBox6.Size = new System.Drawing.Size(120, 21);
             this.comboBox6.TabIndex = 1;
             this.comboBox6.SelectedIndexChanged += new System.EventHandler(this.comboBox6_SelectedIndexChanged);
             // 
@@ -874,14 +874,14 @@ namespace Logon_WorkShop
             // 
             // ABwidth
             // 
-            this.ABwidth.Location = new System.Drawing.Point(250, 40);
+            this.ABwidth.Location = new System.Drawing.Point(230, 40);
             this.ABwidth.Name = "ABwidth";
             this.ABwidth.Size = new System.Drawing.Size(50, 20);
             this.ABwidth.TabIndex = 3;
             // 
             // ABheight
             // 
-            this.ABheight.Location = new System.Drawing.Point(306, 40);
+            this.ABheight.Location = new System.Drawing.Point(286, 40);
             this.ABheight.Name = "ABheight";
             this.ABheight.Size = new System.Drawing.Size(50, 20);
             this.ABheight.TabIndex = 4;
@@ -897,28 +897,28 @@ namespace Logon_WorkShop
             // 
             // ABMleft
             // 
-            this.ABMleft.Location = new System.Drawing.Point(250, 68);
+            this.ABMleft.Location = new System.Drawing.Point(230, 68);
             this.ABMleft.Name = "ABMleft";
             this.ABMleft.Size = new System.Drawing.Size(50, 20);
             this.ABMleft.TabIndex = 6;
             // 
             // ABMup
             // 
-            this.ABMup.Location = new System.Drawing.Point(306, 68);
+            this.ABMup.Location = new System.Drawing.Point(286, 68);
             this.ABMup.Name = "ABMup";
             this.ABMup.Size = new System.Drawing.Size(50, 20);
             this.ABMup.TabIndex = 7;
             // 
             // ABMright
             // 
-            this.ABMright.Location = new System.Drawing.Point(362, 68);
+            this.ABMright.Location = new System.Drawing.Point(342, 68);
             this.ABMright.Name = "ABMright";
             this.ABMright.Size = new System.Drawing.Size(50, 20);
             this.ABMright.TabIndex = 8;
             // 
             // ABMdown
             // 
-            this.ABMdown.Location = new System.Drawing.Point(418, 68);
+            this.ABMdown.Location = new System.Drawing.Point(398, 68);
             this.ABMdown.Name = "ABMdown";
             this.ABMdown.Size = new System.Drawing.Size(50, 20);
             this.ABMdown.TabIndex = 9;
@@ -934,28 +934,28 @@ namespace Logon_WorkShop
             // 
             // ABPleft
             // 
-            this.ABPleft.Location = new System.Drawing.Point(250, 96);
+            this.ABPleft.Location = new System.Drawing.Point(230, 96);
             this.ABPleft.Name = "ABPleft";
             this.ABPleft.Size = new System.Drawing.Size(50, 20);
             this.ABPleft.TabIndex = 11;
             // 
             // ABPup
             // 
-            this.ABPup.Location = new System.Drawing.Point(306, 96);
+            this.ABPup.Location = new System.Drawing.Point(286, 96);
             this.ABPup.Name = "ABPup";
             this.ABPup.Size = new System.Drawing.Size(50, 20);
             this.ABPup.TabIndex = 12;
             // 
             // ABPright
             // 
-            this.ABPright.Location = new System.Drawing.Point(362, 96);
+            this.ABPright.Location = new System.Drawing.Point(342, 96);
             this.ABPright.Name = "ABPright";
             this.ABPright.Size = new System.Drawing.Size(50, 20);
             this.ABPright.TabIndex = 13;
             // 
             // ABPdown
             // 
-            this.ABPdown.Location = new System.Drawing.Point(418, 96);
+            this.ABPdown.Location = new System.Drawing.Point(398, 96);
             this.ABPdown.Name = "ABPdown";
             this.ABPdown.Size = new System.Drawing.Size(50, 20);
             this.ABPdown.TabIndex = 14;
@@ -980,7 +980,7 @@ namespace Logon_WorkShop
             "Button background - Mouse Focused, Key Focused and Not Pressed",
             "Button background - Pressed",
             "Button background - Default"});
-            this.ABbox.Location = new System.Drawing.Point(250, 124);
+            this.ABbox.Location = new System.Drawing.Point(230, 124);
             this.ABbox.Name = "ABbox";
             this.ABbox.Size = new System.Drawing.Size(330, 21);
             this.ABbox.TabIndex = 16;
@@ -1023,14 +1023,14 @@ namespace Logon_WorkShop
             // 
             // CBwidth
             // 
-            this.CBwidth.Location = new System.Drawing.Point(250, 12);
+            this.CBwidth.Location = new System.Drawing.Point(230, 12);
             this.CBwidth.Name = "CBwidth";
             this.CBwidth.Size = new System.Drawing.Size(50, 20);
             this.CBwidth.TabIndex = 1;
             // 
             // CBheight
             // 
-            this.CBheight.Location = new System.Drawing.Point(306, 12);
+            this.CBheight.Location = new System.Drawing.Point(286, 12);
             this.CBheight.Name = "CBheight";
             this.CBheight.Size = new System.Drawing.Size(50, 20);
             this.CBheight.TabIndex = 2;
@@ -1046,28 +1046,28 @@ namespace Logon_WorkShop
             // 
             // CBMleft
             // 
-            this.CBMleft.Location = new System.Drawing.Point(250, 40);
+            this.CBMleft.Location = new System.Drawing.Point(230, 40);
             this.CBMleft.Name = "CBMleft";
             this.CBMleft.Size = new System.Drawing.Size(50, 20);
             this.CBMleft.TabIndex = 4;
             // 
             // CBMup
             // 
-            this.CBMup.Location = new System.Drawing.Point(306, 40);
+            this.CBMup.Location = new System.Drawing.Point(286, 40);
             this.CBMup.Name = "CBMup";
             this.CBMup.Size = new System.Drawing.Size(50, 20);
             this.CBMup.TabIndex = 5;
             // 
             // CBMright
             // 
-            this.CBMright.Location = new System.Drawing.Point(362, 40);
+            this.CBMright.Location = new System.Drawing.Point(342, 40);
             this.CBMright.Name = "CBMright";
             this.CBMright.Size = new System.Drawing.Size(50, 20);
             this.CBMright.TabIndex = 6;
             // 
             // CBMdown
             // 
-            this.CBMdown.Location = new System.Drawing.Point(418, 40);
+            this.CBMdown.Location = new System.Drawing.Point(398, 40);
             this.CBMdown.Name = "CBMdown";
             this.CBMdown.Size = new System.Drawing.Size(50, 20);
             this.CBMdown.TabIndex = 7;
@@ -1083,28 +1083,28 @@ namespace Logon_WorkShop
             // 
             // CBPleft
             // 
-            this.CBPleft.Location = new System.Drawing.Point(250, 68);
+            this.CBPleft.Location = new System.Drawing.Point(230, 68);
             this.CBPleft.Name = "CBPleft";
             this.CBPleft.Size = new System.Drawing.Size(50, 20);
             this.CBPleft.TabIndex = 9;
             // 
             // CBPup
             // 
-            this.CBPup.Location = new System.Drawing.Point(306, 68);
+            this.CBPup.Location = new System.Drawing.Point(286, 68);
             this.CBPup.Name = "CBPup";
             this.CBPup.Size = new System.Drawing.Size(50, 20);
             this.CBPup.TabIndex = 10;
             // 
             // CBPright
             // 
-            this.CBPright.Location = new System.Drawing.Point(362, 68);
+            this.CBPright.Location = new System.Drawing.Point(342, 68);
             this.CBPright.Name = "CBPright";
             this.CBPright.Size = new System.Drawing.Size(50, 20);
             this.CBPright.TabIndex = 11;
             // 
             // CBPdown
             // 
-            this.CBPdown.Location = new System.Drawing.Point(418, 68);
+            this.CBPdown.Location = new System.Drawing.Point(398, 68);
             this.CBPdown.Name = "CBPdown";
             this.CBPdown.Size = new System.Drawing.Size(50, 20);
             this.CBPdown.TabIndex = 12;
@@ -1126,9 +1126,9 @@ namespace Logon_WorkShop
             "Left",
             "Center",
             "Right"});
-            this.comboBox14.Location = new System.Drawing.Point(250, 96);
+            this.comboBox14.Location = new System.Drawing.Point(230, 96);
             this.comboBox14.Name = "comboBox14";
-            this.comboBox14.Size = new System.Drawing.Size(200, 21);
+            this.comboBox14.Size = new System.Drawing.Size(120, 21);
             this.comboBox14.TabIndex = 14;
             this.comboBox14.SelectedIndexChanged += new System.EventHandler(this.comboBox14_SelectedIndexChanged);
             // 
@@ -1149,9 +1149,9 @@ namespace Logon_WorkShop
             "Left",
             "Center",
             "Right"});
-            this.comboBox15.Location = new System.Drawing.Point(250, 124);
+            this.comboBox15.Location = new System.Drawing.Point(230, 124);
             this.comboBox15.Name = "comboBox15";
-            this.comboBox15.Size = new System.Drawing.Size(200, 21);
+            this.comboBox15.Size = new System.Drawing.Size(120, 21);
             this.comboBox15.TabIndex = 16;
             this.comboBox15.SelectedIndexChanged += new System.EventHandler(this.comboBox15_SelectedIndexChanged);
             // 
@@ -1177,7 +1177,7 @@ namespace Logon_WorkShop
             "Button background - Mouse Focused",
             "Button background - Pressed",
             "Button background - Default"});
-            this.CBbox.Location = new System.Drawing.Point(250, 152);
+            this.CBbox.Location = new System.Drawing.Point(230, 152);
             this.CBbox.Name = "CBbox";
             this.CBbox.Size = new System.Drawing.Size(330, 21);
             this.CBbox.TabIndex = 18;
@@ -1217,28 +1217,28 @@ namespace Logon_WorkShop
             // 
             // GBMleft
             // 
-            this.GBMleft.Location = new System.Drawing.Point(250, 12);
+            this.GBMleft.Location = new System.Drawing.Point(230, 12);
             this.GBMleft.Name = "GBMleft";
             this.GBMleft.Size = new System.Drawing.Size(50, 20);
             this.GBMleft.TabIndex = 1;
             // 
             // GBMup
             // 
-            this.GBMup.Location = new System.Drawing.Point(306, 12);
+            this.GBMup.Location = new System.Drawing.Point(286, 12);
             this.GBMup.Name = "GBMup";
             this.GBMup.Size = new System.Drawing.Size(50, 20);
             this.GBMup.TabIndex = 2;
             // 
             // GBMright
             // 
-            this.GBMright.Location = new System.Drawing.Point(362, 12);
+            this.GBMright.Location = new System.Drawing.Point(342, 12);
             this.GBMright.Name = "GBMright";
             this.GBMright.Size = new System.Drawing.Size(50, 20);
             this.GBMright.TabIndex = 3;
             // 
             // GBMdown
             // 
-            this.GBMdown.Location = new System.Drawing.Point(418, 12);
+            this.GBMdown.Location = new System.Drawing.Point(398, 12);
             this.GBMdown.Name = "GBMdown";
             this.GBMdown.Size = new System.Drawing.Size(50, 20);
             this.GBMdown.TabIndex = 4;
@@ -1254,28 +1254,28 @@ namespace Logon_WorkShop
             // 
             // GBPleft
             // 
-            this.GBPleft.Location = new System.Drawing.Point(250, 40);
+            this.GBPleft.Location = new System.Drawing.Point(230, 40);
             this.GBPleft.Name = "GBPleft";
             this.GBPleft.Size = new System.Drawing.Size(50, 20);
             this.GBPleft.TabIndex = 6;
             // 
             // GBPup
             // 
-            this.GBPup.Location = new System.Drawing.Point(306, 40);
+            this.GBPup.Location = new System.Drawing.Point(286, 40);
             this.GBPup.Name = "GBPup";
             this.GBPup.Size = new System.Drawing.Size(50, 20);
             this.GBPup.TabIndex = 7;
             // 
             // GBPright
             // 
-            this.GBPright.Location = new System.Drawing.Point(362, 40);
+            this.GBPright.Location = new System.Drawing.Point(342, 40);
             this.GBPright.Name = "GBPright";
             this.GBPright.Size = new System.Drawing.Size(50, 20);
             this.GBPright.TabIndex = 8;
             // 
             // GBPdown
             // 
-            this.GBPdown.Location = new System.Drawing.Point(418, 40);
+            this.GBPdown.Location = new System.Drawing.Point(398, 40);
             this.GBPdown.Name = "GBPdown";
             this.GBPdown.Size = new System.Drawing.Size(50, 20);
             this.GBPdown.TabIndex = 9;
@@ -1291,7 +1291,7 @@ namespace Logon_WorkShop
             // 
             // DBheight
             // 
-            this.DBheight.Location = new System.Drawing.Point(250, 68);
+            this.DBheight.Location = new System.Drawing.Point(230, 68);
             this.DBheight.Name = "DBheight";
             this.DBheight.Size = new System.Drawing.Size(50, 20);
             this.DBheight.TabIndex = 11;
@@ -1316,9 +1316,9 @@ namespace Logon_WorkShop
             "Vertical Left",
             "Vertical Center",
             "Vertical Right"});
-            this.comboBox1.Location = new System.Drawing.Point(250, 96);
+            this.comboBox1.Location = new System.Drawing.Point(230, 96);
             this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(200, 21);
+            this.comboBox1.Size = new System.Drawing.Size(132, 21);
             this.comboBox1.TabIndex = 13;
             this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged_2);
             // 
@@ -1343,7 +1343,7 @@ namespace Logon_WorkShop
             "Button background - Default",
             "Tablet keyboard overlay",
             "Show PLAP overlay"});
-            this.GBbox.Location = new System.Drawing.Point(250, 124);
+            this.GBbox.Location = new System.Drawing.Point(230, 124);
             this.GBbox.Name = "GBbox";
             this.GBbox.Size = new System.Drawing.Size(330, 21);
             this.GBbox.TabIndex = 15;
@@ -1386,14 +1386,14 @@ namespace Logon_WorkShop
             // 
             // SDwidth
             // 
-            this.SDwidth.Location = new System.Drawing.Point(250, 12);
+            this.SDwidth.Location = new System.Drawing.Point(230, 12);
             this.SDwidth.Name = "SDwidth";
             this.SDwidth.Size = new System.Drawing.Size(50, 20);
             this.SDwidth.TabIndex = 1;
             // 
             // SDheight
             // 
-            this.SDheight.Location = new System.Drawing.Point(306, 12);
+            this.SDheight.Location = new System.Drawing.Point(286, 12);
             this.SDheight.Name = "SDheight";
             this.SDheight.Size = new System.Drawing.Size(50, 20);
             this.SDheight.TabIndex = 2;
@@ -1409,28 +1409,28 @@ namespace Logon_WorkShop
             // 
             // SDMleft
             // 
-            this.SDMleft.Location = new System.Drawing.Point(250, 40);
+            this.SDMleft.Location = new System.Drawing.Point(230, 40);
             this.SDMleft.Name = "SDMleft";
             this.SDMleft.Size = new System.Drawing.Size(50, 20);
             this.SDMleft.TabIndex = 4;
             // 
             // SDMup
             // 
-            this.SDMup.Location = new System.Drawing.Point(306, 40);
+            this.SDMup.Location = new System.Drawing.Point(286, 40);
             this.SDMup.Name = "SDMup";
             this.SDMup.Size = new System.Drawing.Size(50, 20);
             this.SDMup.TabIndex = 5;
             // 
             // SDMright
             // 
-            this.SDMright.Location = new System.Drawing.Point(362, 40);
+            this.SDMright.Location = new System.Drawing.Point(342, 40);
             this.SDMright.Name = "SDMright";
             this.SDMright.Size = new System.Drawing.Size(50, 20);
             this.SDMright.TabIndex = 6;
             // 
             // SDMdown
             // 
-            this.SDMdown.Location = new System.Drawing.Point(418, 40);
+            this.SDMdown.Location = new System.Drawing.Point(398, 40);
             this.SDMdown.Name = "SDMdown";
             this.SDMdown.Size = new System.Drawing.Size(50, 20);
             this.SDMdown.TabIndex = 7;
@@ -1446,28 +1446,28 @@ namespace Logon_WorkShop
             // 
             // SDPleft
             // 
-            this.SDPleft.Location = new System.Drawing.Point(250, 68);
+            this.SDPleft.Location = new System.Drawing.Point(230, 68);
             this.SDPleft.Name = "SDPleft";
             this.SDPleft.Size = new System.Drawing.Size(50, 20);
             this.SDPleft.TabIndex = 9;
             // 
             // SDPup
             // 
-            this.SDPup.Location = new System.Drawing.Point(306, 68);
+            this.SDPup.Location = new System.Drawing.Point(286, 68);
             this.SDPup.Name = "SDPup";
             this.SDPup.Size = new System.Drawing.Size(50, 20);
             this.SDPup.TabIndex = 10;
             // 
             // SDPright
             // 
-            this.SDPright.Location = new System.Drawing.Point(362, 68);
+            this.SDPright.Location = new System.Drawing.Point(342, 68);
             this.SDPright.Name = "SDPright";
             this.SDPright.Size = new System.Drawing.Size(50, 20);
             this.SDPright.TabIndex = 11;
             // 
             // SDPdown
             // 
-            this.SDPdown.Location = new System.Drawing.Point(418, 68);
+            this.SDPdown.Location = new System.Drawing.Point(398, 68);
             this.SDPdown.Name = "SDPdown";
             this.SDPdown.Size = new System.Drawing.Size(50, 20);
             this.SDPdown.TabIndex = 12;
@@ -1488,9 +1488,9 @@ namespace Logon_WorkShop
             this.comboBox10.Items.AddRange(new object[] {
             "Image",
             "Text"});
-            this.comboBox10.Location = new System.Drawing.Point(250, 96);
+            this.comboBox10.Location = new System.Drawing.Point(230, 96);
             this.comboBox10.Name = "comboBox10";
-            this.comboBox10.Size = new System.Drawing.Size(200, 21);
+            this.comboBox10.Size = new System.Drawing.Size(120, 21);
             this.comboBox10.TabIndex = 14;
             this.comboBox10.SelectedIndexChanged += new System.EventHandler(this.comboBox10_SelectedIndexChanged);
             // 
@@ -1513,9 +1513,9 @@ namespace Logon_WorkShop
             "Disable Button",
             "Top",
             "Bottom"});
-            this.comboBox7.Location = new System.Drawing.Point(250, 124);
+            this.comboBox7.Location = new System.Drawing.Point(230, 124);
             this.comboBox7.Name = "comboBox7";
-            this.comboBox7.Size = new System.Drawing.Size(200, 21);
+            this.comboBox7.Size = new System.Drawing.Size(120, 21);
             this.comboBox7.TabIndex = 16;
             this.comboBox7.SelectedIndexChanged += new System.EventHandler(this.comboBox7_SelectedIndexChanged);
             // 
@@ -1540,7 +1540,7 @@ namespace Logon_WorkShop
             "Button background  - Mouse Focused",
             "Button background  - Pressed",
             "Button background  - Default"});
-            this.SDbox.Location = new System.Drawing.Point(250, 152);
+            this.SDbox.Location = new System.Drawing.Point(230, 152);
             this.SDbox.Name = "SDbox";
             this.SDbox.Size = new System.Drawing.Size(330, 21);
             this.SDbox.TabIndex = 18;
@@ -1585,14 +1585,14 @@ namespace Logon_WorkShop
             // 
             // SDOwidth
             // 
-            this.SDOwidth.Location = new System.Drawing.Point(250, 12);
+            this.SDOwidth.Location = new System.Drawing.Point(230, 12);
             this.SDOwidth.Name = "SDOwidth";
             this.SDOwidth.Size = new System.Drawing.Size(50, 20);
             this.SDOwidth.TabIndex = 1;
             // 
             // SDOheight
             // 
-            this.SDOheight.Location = new System.Drawing.Point(306, 12);
+            this.SDOheight.Location = new System.Drawing.Point(286, 12);
             this.SDOheight.Name = "SDOheight";
             this.SDOheight.Size = new System.Drawing.Size(50, 20);
             this.SDOheight.TabIndex = 2;
@@ -1608,28 +1608,28 @@ namespace Logon_WorkShop
             // 
             // SDOMleft
             // 
-            this.SDOMleft.Location = new System.Drawing.Point(250, 40);
+            this.SDOMleft.Location = new System.Drawing.Point(230, 40);
             this.SDOMleft.Name = "SDOMleft";
             this.SDOMleft.Size = new System.Drawing.Size(50, 20);
             this.SDOMleft.TabIndex = 4;
             // 
             // SDOMup
             // 
-            this.SDOMup.Location = new System.Drawing.Point(306, 40);
+            this.SDOMup.Location = new System.Drawing.Point(286, 40);
             this.SDOMup.Name = "SDOMup";
             this.SDOMup.Size = new System.Drawing.Size(50, 20);
             this.SDOMup.TabIndex = 5;
             // 
             // SDOMright
             // 
-            this.SDOMright.Location = new System.Drawing.Point(362, 40);
+            this.SDOMright.Location = new System.Drawing.Point(342, 40);
             this.SDOMright.Name = "SDOMright";
             this.SDOMright.Size = new System.Drawing.Size(50, 20);
             this.SDOMright.TabIndex = 6;
             // 
             // SDOMdown
             // 
-            this.SDOMdown.Location = new System.Drawing.Point(418, 40);
+            this.SDOMdown.Location = new System.Drawing.Point(398, 40);
             this.SDOMdown.Name = "SDOMdown";
             this.SDOMdown.Size = new System.Drawing.Size(50, 20);
             this.SDOMdown.TabIndex = 7;
@@ -1645,28 +1645,28 @@ namespace Logon_WorkShop
             // 
             // SDOPleft
             // 
-            this.SDOPleft.Location = new System.Drawing.Point(250, 68);
+            this.SDOPleft.Location = new System.Drawing.Point(230, 68);
             this.SDOPleft.Name = "SDOPleft";
             this.SDOPleft.Size = new System.Drawing.Size(50, 20);
             this.SDOPleft.TabIndex = 9;
             // 
             // SDOPup
             // 
-            this.SDOPup.Location = new System.Drawing.Point(306, 68);
+            this.SDOPup.Location = new System.Drawing.Point(286, 68);
             this.SDOPup.Name = "SDOPup";
             this.SDOPup.Size = new System.Drawing.Size(50, 20);
             this.SDOPup.TabIndex = 10;
             // 
             // SDOPright
             // 
-            this.SDOPright.Location = new System.Drawing.Point(362, 68);
+            this.SDOPright.Location = new System.Drawing.Point(342, 68);
             this.SDOPright.Name = "SDOPright";
             this.SDOPright.Size = new System.Drawing.Size(50, 20);
             this.SDOPright.TabIndex = 11;
             // 
             // SDOPdown
             // 
-            this.SDOPdown.Location = new System.Drawing.Point(418, 68);
+            this.SDOPdown.Location = new System.Drawing.Point(398, 68);
             this.SDOPdown.Name = "SDOPdown";
             this.SDOPdown.Size = new System.Drawing.Size(50, 20);
             this.SDOPdown.TabIndex = 12;
@@ -1687,9 +1687,9 @@ namespace Logon_WorkShop
             this.comboBox11.Items.AddRange(new object[] {
             "Image",
             "Text"});
-            this.comboBox11.Location = new System.Drawing.Point(250, 96);
+            this.comboBox11.Location = new System.Drawing.Point(230, 96);
             this.comboBox11.Name = "comboBox11";
-            this.comboBox11.Size = new System.Drawing.Size(200, 21);
+            this.comboBox11.Size = new System.Drawing.Size(120, 21);
             this.comboBox11.TabIndex = 14;
             this.comboBox11.SelectedIndexChanged += new System.EventHandler(this.comboBox11_SelectedIndexChanged);
             // 
@@ -1704,9 +1704,9 @@ namespace Logon_WorkShop
             // 
             // SDOtext
             // 
-            this.SDOtext.Location = new System.Drawing.Point(250, 124);
+            this.SDOtext.Location = new System.Drawing.Point(230, 124);
             this.SDOtext.Name = "SDOtext";
-            this.SDOtext.Size = new System.Drawing.Size(300, 20);
+            this.SDOtext.Size = new System.Drawing.Size(240, 20);
             this.SDOtext.TabIndex = 16;
             // 
             // label28
@@ -1725,9 +1725,9 @@ namespace Logon_WorkShop
             this.comboBox17.Items.AddRange(new object[] {
             "Right",
             "Bottom"});
-            this.comboBox17.Location = new System.Drawing.Point(250, 152);
+            this.comboBox17.Location = new System.Drawing.Point(230, 152);
             this.comboBox17.Name = "comboBox17";
-            this.comboBox17.Size = new System.Drawing.Size(200, 21);
+            this.comboBox17.Size = new System.Drawing.Size(120, 21);
             this.comboBox17.TabIndex = 18;
             this.comboBox17.SelectedIndexChanged += new System.EventHandler(this.comboBox17_SelectedIndexChanged);
             // 
@@ -1751,7 +1751,7 @@ namespace Logon_WorkShop
             "Button background - Mouse Focused",
             "Button background - Pressed",
             "Button background - Default"});
-            this.SDObox.Location = new System.Drawing.Point(250, 180);
+            this.SDObox.Location = new System.Drawing.Point(230, 180);
             this.SDObox.Name = "SDObox";
             this.SDObox.Size = new System.Drawing.Size(330, 21);
             this.SDObox.TabIndex = 20;
@@ -1787,14 +1787,14 @@ namespace Logon_WorkShop
             // 
             // SBwidth
             // 
-            this.SBwidth.Location = new System.Drawing.Point(250, 12);
+            this.SBwidth.Location = new System.Drawing.Point(230, 12);
             this.SBwidth.Name = "SBwidth";
             this.SBwidth.Size = new System.Drawing.Size(50, 20);
             this.SBwidth.TabIndex = 1;
             // 
             // SBheight
             // 
-            this.SBheight.Location = new System.Drawing.Point(306, 12);
+            this.SBheight.Location = new System.Drawing.Point(286, 12);
             this.SBheight.Name = "SBheight";
             this.SBheight.Size = new System.Drawing.Size(50, 20);
             this.SBheight.TabIndex = 2;
@@ -1810,28 +1810,28 @@ namespace Logon_WorkShop
             // 
             // SBMleft
             // 
-            this.SBMleft.Location = new System.Drawing.Point(250, 40);
+            this.SBMleft.Location = new System.Drawing.Point(230, 40);
             this.SBMleft.Name = "SBMleft";
             this.SBMleft.Size = new System.Drawing.Size(50, 20);
             this.SBMleft.TabIndex = 4;
             // 
             // SBMup
             // 
-            this.SBMup.Location = new System.Drawing.Point(306, 40);
+            this.SBMup.Location = new System.Drawing.Point(286, 40);
             this.SBMup.Name = "SBMup";
             this.SBMup.Size = new System.Drawing.Size(50, 20);
             this.SBMup.TabIndex = 5;
             // 
             // SBMright
             // 
-            this.SBMright.Location = new System.Drawing.Point(362, 40);
+            this.SBMright.Location = new System.Drawing.Point(342, 40);
             this.SBMright.Name = "SBMright";
             this.SBMright.Size = new System.Drawing.Size(50, 20);
             this.SBMright.TabIndex = 6;
             // 
             // SBMdown
             // 
-            this.SBMdown.Location = new System.Drawing.Point(418, 40);
+            this.SBMdown.Location = new System.Drawing.Point(398, 40);
             this.SBMdown.Name = "SBMdown";
             this.SBMdown.Size = new System.Drawing.Size(50, 20);
             this.SBMdown.TabIndex = 7;
@@ -1847,7 +1847,7 @@ namespace Logon_WorkShop
             // 
             // SBdistance
             // 
-            this.SBdistance.Location = new System.Drawing.Point(250, 68);
+            this.SBdistance.Location = new System.Drawing.Point(230, 68);
             this.SBdistance.Name = "SBdistance";
             this.SBdistance.Size = new System.Drawing.Size(50, 20);
             this.SBdistance.TabIndex = 9;
@@ -1872,7 +1872,7 @@ namespace Logon_WorkShop
             "Button High DPI - Mouse and Key Focused",
             "Button High DPI - Pressed",
             "Button High DPI - Default"});
-            this.SPbox.Location = new System.Drawing.Point(250, 96);
+            this.SPbox.Location = new System.Drawing.Point(230, 96);
             this.SPbox.Name = "SPbox";
             this.SPbox.Size = new System.Drawing.Size(330, 21);
             this.SPbox.TabIndex = 11;
@@ -1916,7 +1916,7 @@ namespace Logon_WorkShop
             // 
             // NUTheight
             // 
-            this.NUTheight.Location = new System.Drawing.Point(250, 12);
+            this.NUTheight.Location = new System.Drawing.Point(230, 12);
             this.NUTheight.Name = "NUTheight";
             this.NUTheight.Size = new System.Drawing.Size(50, 20);
             this.NUTheight.TabIndex = 1;
@@ -1932,14 +1932,14 @@ namespace Logon_WorkShop
             // 
             // UPNwidth
             // 
-            this.UPNwidth.Location = new System.Drawing.Point(250, 40);
+            this.UPNwidth.Location = new System.Drawing.Point(230, 40);
             this.UPNwidth.Name = "UPNwidth";
             this.UPNwidth.Size = new System.Drawing.Size(50, 20);
             this.UPNwidth.TabIndex = 3;
             // 
             // UPNheight
             // 
-            this.UPNheight.Location = new System.Drawing.Point(306, 40);
+            this.UPNheight.Location = new System.Drawing.Point(286, 40);
             this.UPNheight.Name = "UPNheight";
             this.UPNheight.Size = new System.Drawing.Size(50, 20);
             this.UPNheight.TabIndex = 4;
@@ -1955,28 +1955,28 @@ namespace Logon_WorkShop
             // 
             // UPNMleft
             // 
-            this.UPNMleft.Location = new System.Drawing.Point(250, 68);
+            this.UPNMleft.Location = new System.Drawing.Point(230, 68);
             this.UPNMleft.Name = "UPNMleft";
             this.UPNMleft.Size = new System.Drawing.Size(50, 20);
             this.UPNMleft.TabIndex = 6;
             // 
             // UPNMup
             // 
-            this.UPNMup.Location = new System.Drawing.Point(306, 68);
+            this.UPNMup.Location = new System.Drawing.Point(286, 68);
             this.UPNMup.Name = "UPNMup";
             this.UPNMup.Size = new System.Drawing.Size(50, 20);
             this.UPNMup.TabIndex = 7;
             // 
             // UPNMright
             // 
-            this.UPNMright.Location = new System.Drawing.Point(362, 68);
+            this.UPNMright.Location = new System.Drawing.Point(342, 68);
             this.UPNMright.Name = "UPNMright";
             this.UPNMright.Size = new System.Drawing.Size(50, 20);
             this.UPNMright.TabIndex = 8;
             // 
             // UPNMdown
             // 
-            this.UPNMdown.Location = new System.Drawing.Point(418, 68);
+            this.UPNMdown.Location = new System.Drawing.Point(398, 68);
             this.UPNMdown.Name = "UPNMdown";
             this.UPNMdown.Size = new System.Drawing.Size(50, 20);
             this.UPNMdown.TabIndex = 9;
@@ -1992,28 +1992,28 @@ namespace Logon_WorkShop
             // 
             // UPNPleft
             // 
-            this.UPNPleft.Location = new System.Drawing.Point(250, 96);
+            this.UPNPleft.Location = new System.Drawing.Point(230, 96);
             this.UPNPleft.Name = "UPNPleft";
             this.UPNPleft.Size = new System.Drawing.Size(50, 20);
             this.UPNPleft.TabIndex = 11;
             // 
             // UPNPup
             // 
-            this.UPNPup.Location = new System.Drawing.Point(306, 96);
+            this.UPNPup.Location = new System.Drawing.Point(286, 96);
             this.UPNPup.Name = "UPNPup";
             this.UPNPup.Size = new System.Drawing.Size(50, 20);
             this.UPNPup.TabIndex = 12;
             // 
             // UPNPright
             // 
-            this.UPNPright.Location = new System.Drawing.Point(362, 96);
+            this.UPNPright.Location = new System.Drawing.Point(342, 96);
             this.UPNPright.Name = "UPNPright";
             this.UPNPright.Size = new System.Drawing.Size(50, 20);
             this.UPNPright.TabIndex = 13;
             // 
             // UPNPdown
             // 
-            this.UPNPdown.Location = new System.Drawing.Point(418, 96);
+            this.UPNPdown.Location = new System.Drawing.Point(398, 96);
             this.UPNPdown.Name = "UPNPdown";
             this.UPNPdown.Size = new System.Drawing.Size(50, 20);
             this.UPNPdown.TabIndex = 14;
@@ -2029,14 +2029,14 @@ namespace Logon_WorkShop
             // 
             // UPNPwidth
             // 
-            this.UPNPwidth.Location = new System.Drawing.Point(250, 124);
+            this.UPNPwidth.Location = new System.Drawing.Point(230, 124);
             this.UPNPwidth.Name = "UPNPwidth";
             this.UPNPwidth.Size = new System.Drawing.Size(50, 20);
             this.UPNPwidth.TabIndex = 16;
             // 
             // UPNPheight
             // 
-            this.UPNPheight.Location = new System.Drawing.Point(306, 124);
+            this.UPNPheight.Location = new System.Drawing.Point(286, 124);
             this.UPNPheight.Name = "UPNPheight";
             this.UPNPheight.Size = new System.Drawing.Size(50, 20);
             this.UPNPheight.TabIndex = 17;
@@ -2063,7 +2063,7 @@ namespace Logon_WorkShop
             "Overlay High DPI - Selected",
             "Overlay High DPI - Selected and Mouse Focused",
             "Overlay High DPI - Default"});
-            this.NUTbox.Location = new System.Drawing.Point(250, 152);
+            this.NUTbox.Location = new System.Drawing.Point(230, 152);
             this.NUTbox.Name = "NUTbox";
             this.NUTbox.Size = new System.Drawing.Size(330, 21);
             this.NUTbox.TabIndex = 19;
@@ -2105,14 +2105,14 @@ namespace Logon_WorkShop
             // 
             // UPZwidth
             // 
-            this.UPZwidth.Location = new System.Drawing.Point(250, 12);
+            this.UPZwidth.Location = new System.Drawing.Point(230, 12);
             this.UPZwidth.Name = "UPZwidth";
             this.UPZwidth.Size = new System.Drawing.Size(50, 20);
             this.UPZwidth.TabIndex = 1;
             // 
             // UPZheight
             // 
-            this.UPZheight.Location = new System.Drawing.Point(306, 12);
+            this.UPZheight.Location = new System.Drawing.Point(286, 12);
             this.UPZheight.Name = "UPZheight";
             this.UPZheight.Size = new System.Drawing.Size(50, 20);
             this.UPZheight.TabIndex = 2;
@@ -2128,28 +2128,28 @@ namespace Logon_WorkShop
             // 
             // UPZMleft
             // 
-            this.UPZMleft.Location = new System.Drawing.Point(250, 40);
+            this.UPZMleft.Location = new System.Drawing.Point(230, 40);
             this.UPZMleft.Name = "UPZMleft";
             this.UPZMleft.Size = new System.Drawing.Size(50, 20);
             this.UPZMleft.TabIndex = 4;
             // 
             // UPZMup
             // 
-            this.UPZMup.Location = new System.Drawing.Point(306, 40);
+            this.UPZMup.Location = new System.Drawing.Point(286, 40);
             this.UPZMup.Name = "UPZMup";
             this.UPZMup.Size = new System.Drawing.Size(50, 20);
             this.UPZMup.TabIndex = 5;
             // 
             // UPZMright
             // 
-            this.UPZMright.Location = new System.Drawing.Point(362, 40);
+            this.UPZMright.Location = new System.Drawing.Point(342, 40);
             this.UPZMright.Name = "UPZMright";
             this.UPZMright.Size = new System.Drawing.Size(50, 20);
             this.UPZMright.TabIndex = 6;
             // 
             // UPZMdown
             // 
-            this.UPZMdown.Location = new System.Drawing.Point(418, 40);
+            this.UPZMdown.Location = new System.Drawing.Point(398, 40);
             this.UPZMdown.Name = "UPZMdown";
             this.UPZMdown.Size = new System.Drawing.Size(50, 20);
             this.UPZMdown.TabIndex = 7;
@@ -2165,28 +2165,28 @@ namespace Logon_WorkShop
             // 
             // UPZPleft
             // 
-            this.UPZPleft.Location = new System.Drawing.Point(250, 68);
+            this.UPZPleft.Location = new System.Drawing.Point(230, 68);
             this.UPZPleft.Name = "UPZPleft";
             this.UPZPleft.Size = new System.Drawing.Size(50, 20);
             this.UPZPleft.TabIndex = 9;
             // 
             // UPZPup
             // 
-            this.UPZPup.Location = new System.Drawing.Point(306, 68);
+            this.UPZPup.Location = new System.Drawing.Point(286, 68);
             this.UPZPup.Name = "UPZPup";
             this.UPZPup.Size = new System.Drawing.Size(50, 20);
             this.UPZPup.TabIndex = 10;
             // 
             // UPZPright
             // 
-            this.UPZPright.Location = new System.Drawing.Point(362, 68);
+            this.UPZPright.Location = new System.Drawing.Point(342, 68);
             this.UPZPright.Name = "UPZPright";
             this.UPZPright.Size = new System.Drawing.Size(50, 20);
             this.UPZPright.TabIndex = 11;
             // 
             // UPZPdown
             // 
-            this.UPZPdown.Location = new System.Drawing.Point(418, 68);
+            this.UPZPdown.Location = new System.Drawing.Point(398, 68);
             this.UPZPdown.Name = "UPZPdown";
             this.UPZPdown.Size = new System.Drawing.Size(50, 20);
             this.UPZPdown.TabIndex = 12;
@@ -2202,14 +2202,14 @@ namespace Logon_WorkShop
             // 
             // UPZPwidth
             // 
-            this.UPZPwidth.Location = new System.Drawing.Point(250, 96);
+            this.UPZPwidth.Location = new System.Drawing.Point(230, 96);
             this.UPZPwidth.Name = "UPZPwidth";
             this.UPZPwidth.Size = new System.Drawing.Size(50, 20);
             this.UPZPwidth.TabIndex = 14;
             // 
             // UPZPheight
             // 
-            this.UPZPheight.Location = new System.Drawing.Point(306, 96);
+            this.UPZPheight.Location = new System.Drawing.Point(286, 96);
             this.UPZPheight.Name = "UPZPheight";
             this.UPZPheight.Size = new System.Drawing.Size(50, 20);
             this.UPZPheight.TabIndex = 15;
@@ -2230,7 +2230,7 @@ namespace Logon_WorkShop
             this.ZUTbox.Items.AddRange(new object[] {
             "Normal overlay",
             "High DPI overlay"});
-            this.ZUTbox.Location = new System.Drawing.Point(250, 124);
+            this.ZUTbox.Location = new System.Drawing.Point(230, 124);
             this.ZUTbox.Name = "ZUTbox";
             this.ZUTbox.Size = new System.Drawing.Size(330, 21);
             this.ZUTbox.TabIndex = 17;
@@ -2269,14 +2269,14 @@ namespace Logon_WorkShop
             // 
             // PEwidth
             // 
-            this.PEwidth.Location = new System.Drawing.Point(250, 12);
+            this.PEwidth.Location = new System.Drawing.Point(230, 12);
             this.PEwidth.Name = "PEwidth";
             this.PEwidth.Size = new System.Drawing.Size(50, 20);
             this.PEwidth.TabIndex = 1;
             // 
             // PEheight
             // 
-            this.PEheight.Location = new System.Drawing.Point(306, 12);
+            this.PEheight.Location = new System.Drawing.Point(286, 12);
             this.PEheight.Name = "PEheight";
             this.PEheight.Size = new System.Drawing.Size(50, 20);
             this.PEheight.TabIndex = 2;
@@ -2292,28 +2292,28 @@ namespace Logon_WorkShop
             // 
             // PEMleft
             // 
-            this.PEMleft.Location = new System.Drawing.Point(250, 40);
+            this.PEMleft.Location = new System.Drawing.Point(230, 40);
             this.PEMleft.Name = "PEMleft";
             this.PEMleft.Size = new System.Drawing.Size(50, 20);
             this.PEMleft.TabIndex = 4;
             // 
             // PEMup
             // 
-            this.PEMup.Location = new System.Drawing.Point(306, 40);
+            this.PEMup.Location = new System.Drawing.Point(286, 40);
             this.PEMup.Name = "PEMup";
             this.PEMup.Size = new System.Drawing.Size(50, 20);
             this.PEMup.TabIndex = 5;
             // 
             // PEMright
             // 
-            this.PEMright.Location = new System.Drawing.Point(362, 40);
+            this.PEMright.Location = new System.Drawing.Point(342, 40);
             this.PEMright.Name = "PEMright";
             this.PEMright.Size = new System.Drawing.Size(50, 20);
             this.PEMright.TabIndex = 6;
             // 
             // PEMdown
             // 
-            this.PEMdown.Location = new System.Drawing.Point(418, 40);
+            this.PEMdown.Location = new System.Drawing.Point(398, 40);
             this.PEMdown.Name = "PEMdown";
             this.PEMdown.Size = new System.Drawing.Size(50, 20);
             this.PEMdown.TabIndex = 7;
@@ -2329,28 +2329,28 @@ namespace Logon_WorkShop
             // 
             // PEPleft
             // 
-            this.PEPleft.Location = new System.Drawing.Point(250, 68);
+            this.PEPleft.Location = new System.Drawing.Point(230, 68);
             this.PEPleft.Name = "PEPleft";
             this.PEPleft.Size = new System.Drawing.Size(50, 20);
             this.PEPleft.TabIndex = 9;
             // 
             // PEPup
             // 
-            this.PEPup.Location = new System.Drawing.Point(306, 68);
+            this.PEPup.Location = new System.Drawing.Point(286, 68);
             this.PEPup.Name = "PEPup";
             this.PEPup.Size = new System.Drawing.Size(50, 20);
             this.PEPup.TabIndex = 10;
             // 
             // PEPright
             // 
-            this.PEPright.Location = new System.Drawing.Point(362, 68);
+            this.PEPright.Location = new System.Drawing.Point(342, 68);
             this.PEPright.Name = "PEPright";
             this.PEPright.Size = new System.Drawing.Size(50, 20);
             this.PEPright.TabIndex = 11;
             // 
             // PEPdown
             // 
-            this.PEPdown.Location = new System.Drawing.Point(418, 68);
+            this.PEPdown.Location = new System.Drawing.Point(398, 68);
             this.PEPdown.Name = "PEPdown";
             this.PEPdown.Size = new System.Drawing.Size(50, 20);
             this.PEPdown.TabIndex = 12;
@@ -2373,7 +2373,7 @@ namespace Logon_WorkShop
             "Background - Key Focused",
             "Background - Mouse Focused",
             "Background - Default"});
-            this.PFbox.Location = new System.Drawing.Point(250, 96);
+            this.PFbox.Location = new System.Drawing.Point(230, 96);
             this.PFbox.Name = "PFbox";
             this.PFbox.Size = new System.Drawing.Size(330, 21);
             this.PFbox.TabIndex = 14;
@@ -2430,9 +2430,9 @@ namespace Logon_WorkShop
             // 
             // Font1
             // 
-            this.Font1.Location = new System.Drawing.Point(250, 12);
+            this.Font1.Location = new System.Drawing.Point(230, 12);
             this.Font1.Name = "Font1";
-            this.Font1.Size = new System.Drawing.Size(300, 20);
+            this.Font1.Size = new System.Drawing.Size(240, 20);
             this.Font1.TabIndex = 1;
             // 
             // label50
@@ -2446,9 +2446,9 @@ namespace Logon_WorkShop
             // 
             // Font2
             // 
-            this.Font2.Location = new System.Drawing.Point(250, 40);
+            this.Font2.Location = new System.Drawing.Point(230, 40);
             this.Font2.Name = "Font2";
-            this.Font2.Size = new System.Drawing.Size(300, 20);
+            this.Font2.Size = new System.Drawing.Size(240, 20);
             this.Font2.TabIndex = 3;
             // 
             // label51
@@ -2462,9 +2462,9 @@ namespace Logon_WorkShop
             // 
             // Font3
             // 
-            this.Font3.Location = new System.Drawing.Point(250, 68);
+            this.Font3.Location = new System.Drawing.Point(230, 68);
             this.Font3.Name = "Font3";
-            this.Font3.Size = new System.Drawing.Size(300, 20);
+            this.Font3.Size = new System.Drawing.Size(240, 20);
             this.Font3.TabIndex = 5;
             // 
             // label52
@@ -2478,16 +2478,16 @@ namespace Logon_WorkShop
             // 
             // Font4
             // 
-            this.Font4.Location = new System.Drawing.Point(250, 96);
+            this.Font4.Location = new System.Drawing.Point(230, 96);
             this.Font4.Name = "Font4";
-            this.Font4.Size = new System.Drawing.Size(300, 20);
+            this.Font4.Size = new System.Drawing.Size(240, 20);
             this.Font4.TabIndex = 7;
             // 
             // button11
             // 
-            this.button11.Location = new System.Drawing.Point(556, 95);
+            this.button11.Location = new System.Drawing.Point(476, 95);
             this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(110, 23);
+            this.button11.Size = new System.Drawing.Size(75, 23);
             this.button11.TabIndex = 8;
             this.button11.Text = "Font...";
             this.button11.UseVisualStyleBackColor = true;
@@ -2504,9 +2504,9 @@ namespace Logon_WorkShop
             // 
             // Font5
             // 
-            this.Font5.Location = new System.Drawing.Point(250, 124);
+            this.Font5.Location = new System.Drawing.Point(230, 124);
             this.Font5.Name = "Font5";
-            this.Font5.Size = new System.Drawing.Size(300, 20);
+            this.Font5.Size = new System.Drawing.Size(240, 20);
             this.Font5.TabIndex = 10;
             // 
             // label54
@@ -2520,7 +2520,7 @@ namespace Logon_WorkShop
             // 
             // CMred
             // 
-            this.CMred.Location = new System.Drawing.Point(250, 152);
+            this.CMred.Location = new System.Drawing.Point(230, 152);
             this.CMred.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2533,7 +2533,7 @@ namespace Logon_WorkShop
             // 
             // CMgreen
             // 
-            this.CMgreen.Location = new System.Drawing.Point(306, 152);
+            this.CMgreen.Location = new System.Drawing.Point(286, 152);
             this.CMgreen.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2546,7 +2546,7 @@ namespace Logon_WorkShop
             // 
             // CMblue
             // 
-            this.CMblue.Location = new System.Drawing.Point(362, 152);
+            this.CMblue.Location = new System.Drawing.Point(342, 152);
             this.CMblue.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2561,7 +2561,7 @@ namespace Logon_WorkShop
             // 
             this.CMcolor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CMcolor.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.CMcolor.Location = new System.Drawing.Point(418, 152);
+            this.CMcolor.Location = new System.Drawing.Point(398, 152);
             this.CMcolor.Name = "CMcolor";
             this.CMcolor.Size = new System.Drawing.Size(40, 20);
             this.CMcolor.TabIndex = 15;
@@ -2578,7 +2578,7 @@ namespace Logon_WorkShop
             // 
             // CMshadow
             // 
-            this.CMshadow.Location = new System.Drawing.Point(250, 180);
+            this.CMshadow.Location = new System.Drawing.Point(230, 180);
             this.CMshadow.Name = "CMshadow";
             this.CMshadow.Size = new System.Drawing.Size(50, 20);
             this.CMshadow.TabIndex = 17;
@@ -2594,7 +2594,7 @@ namespace Logon_WorkShop
             // 
             // SUred
             // 
-            this.SUred.Location = new System.Drawing.Point(250, 208);
+            this.SUred.Location = new System.Drawing.Point(230, 208);
             this.SUred.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2607,7 +2607,7 @@ namespace Logon_WorkShop
             // 
             // SUgreen
             // 
-            this.SUgreen.Location = new System.Drawing.Point(306, 208);
+            this.SUgreen.Location = new System.Drawing.Point(286, 208);
             this.SUgreen.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2620,7 +2620,7 @@ namespace Logon_WorkShop
             // 
             // SUblue
             // 
-            this.SUblue.Location = new System.Drawing.Point(362, 208);
+            this.SUblue.Location = new System.Drawing.Point(342, 208);
             this.SUblue.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2635,7 +2635,7 @@ namespace Logon_WorkShop
             // 
             this.SUcolor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SUcolor.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.SUcolor.Location = new System.Drawing.Point(418, 208);
+            this.SUcolor.Location = new System.Drawing.Point(398, 208);
             this.SUcolor.Name = "SUcolor";
             this.SUcolor.Size = new System.Drawing.Size(40, 20);
             this.SUcolor.TabIndex = 22;
@@ -2652,7 +2652,7 @@ namespace Logon_WorkShop
             // 
             // STred
             // 
-            this.STred.Location = new System.Drawing.Point(250, 236);
+            this.STred.Location = new System.Drawing.Point(230, 236);
             this.STred.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2665,7 +2665,7 @@ namespace Logon_WorkShop
             // 
             // STgreen
             // 
-            this.STgreen.Location = new System.Drawing.Point(306, 236);
+            this.STgreen.Location = new System.Drawing.Point(286, 236);
             this.STgreen.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2678,7 +2678,7 @@ namespace Logon_WorkShop
             // 
             // STblue
             // 
-            this.STblue.Location = new System.Drawing.Point(362, 236);
+            this.STblue.Location = new System.Drawing.Point(342, 236);
             this.STblue.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2693,7 +2693,7 @@ namespace Logon_WorkShop
             // 
             this.STcolor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.STcolor.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.STcolor.Location = new System.Drawing.Point(418, 236);
+            this.STcolor.Location = new System.Drawing.Point(398, 236);
             this.STcolor.Name = "STcolor";
             this.STcolor.Size = new System.Drawing.Size(40, 20);
             this.STcolor.TabIndex = 27;
@@ -2710,7 +2710,7 @@ namespace Logon_WorkShop
             // 
             // UNred
             // 
-            this.UNred.Location = new System.Drawing.Point(250, 264);
+            this.UNred.Location = new System.Drawing.Point(230, 264);
             this.UNred.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2723,7 +2723,7 @@ namespace Logon_WorkShop
             // 
             // UNgreen
             // 
-            this.UNgreen.Location = new System.Drawing.Point(306, 264);
+            this.UNgreen.Location = new System.Drawing.Point(286, 264);
             this.UNgreen.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2736,7 +2736,7 @@ namespace Logon_WorkShop
             // 
             // UNblue
             // 
-            this.UNblue.Location = new System.Drawing.Point(362, 264);
+            this.UNblue.Location = new System.Drawing.Point(342, 264);
             this.UNblue.Maximum = new decimal(new int[] {
             255,
             0,
@@ -2751,7 +2751,7 @@ namespace Logon_WorkShop
             // 
             this.UNcolor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.UNcolor.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.UNcolor.Location = new System.Drawing.Point(418, 264);
+            this.UNcolor.Location = new System.Drawing.Point(398, 264);
             this.UNcolor.Name = "UNcolor";
             this.UNcolor.Size = new System.Drawing.Size(40, 20);
             this.UNcolor.TabIndex = 32;
@@ -2783,7 +2783,7 @@ namespace Logon_WorkShop
             // 
             // ULheight
             // 
-            this.ULheight.Location = new System.Drawing.Point(250, 12);
+            this.ULheight.Location = new System.Drawing.Point(230, 12);
             this.ULheight.Name = "ULheight";
             this.ULheight.Size = new System.Drawing.Size(50, 20);
             this.ULheight.TabIndex = 1;
@@ -2834,9 +2834,9 @@ namespace Logon_WorkShop
             "Horizontal - Bottom Left",
             "Horizontal - Bottom",
             "Horizontal - Bottom Right"});
-            this.comboBox8.Location = new System.Drawing.Point(250, 68);
+            this.comboBox8.Location = new System.Drawing.Point(230, 68);
             this.comboBox8.Name = "comboBox8";
-            this.comboBox8.Size = new System.Drawing.Size(200, 21);
+            this.comboBox8.Size = new System.Drawing.Size(180, 21);
             this.comboBox8.TabIndex = 5;
             this.comboBox8.SelectedIndexChanged += new System.EventHandler(this.comboBox8_SelectedIndexChanged);
             // 
@@ -2856,9 +2856,9 @@ namespace Logon_WorkShop
             this.comboBox9.Items.AddRange(new object[] {
             "Picture on Top of text (default)",
             "Picture on Left side of text"});
-            this.comboBox9.Location = new System.Drawing.Point(250, 96);
+            this.comboBox9.Location = new System.Drawing.Point(230, 96);
             this.comboBox9.Name = "comboBox9";
-            this.comboBox9.Size = new System.Drawing.Size(200, 21);
+            this.comboBox9.Size = new System.Drawing.Size(222, 21);
             this.comboBox9.TabIndex = 7;
             this.comboBox9.SelectedIndexChanged += new System.EventHandler(this.comboBox9_SelectedIndexChanged);
             // 
@@ -2889,9 +2889,9 @@ namespace Logon_WorkShop
             this.comboBox12.Items.AddRange(new object[] {
             "Left",
             "Right"});
-            this.comboBox12.Location = new System.Drawing.Point(250, 12);
+            this.comboBox12.Location = new System.Drawing.Point(230, 12);
             this.comboBox12.Name = "comboBox12";
-            this.comboBox12.Size = new System.Drawing.Size(200, 21);
+            this.comboBox12.Size = new System.Drawing.Size(120, 21);
             this.comboBox12.TabIndex = 1;
             this.comboBox12.SelectedIndexChanged += new System.EventHandler(this.comboBox12_SelectedIndexChanged);
             // 
@@ -2915,7 +2915,7 @@ namespace Logon_WorkShop
             "Down arrow - Default",
             "Down arrow - Mouse Over",
             "Down arrow - Mouse Pressed"});
-            this.SBbox.Location = new System.Drawing.Point(250, 40);
+            this.SBbox.Location = new System.Drawing.Point(230, 40);
             this.SBbox.Name = "SBbox";
             this.SBbox.Size = new System.Drawing.Size(330, 21);
             this.SBbox.TabIndex = 3;
@@ -2948,28 +2948,28 @@ namespace Logon_WorkShop
             // 
             // SBSMleft
             // 
-            this.SBSMleft.Location = new System.Drawing.Point(250, 12);
+            this.SBSMleft.Location = new System.Drawing.Point(230, 12);
             this.SBSMleft.Name = "SBSMleft";
             this.SBSMleft.Size = new System.Drawing.Size(50, 20);
             this.SBSMleft.TabIndex = 1;
             // 
             // SBSMup
             // 
-            this.SBSMup.Location = new System.Drawing.Point(306, 12);
+            this.SBSMup.Location = new System.Drawing.Point(286, 12);
             this.SBSMup.Name = "SBSMup";
             this.SBSMup.Size = new System.Drawing.Size(50, 20);
             this.SBSMup.TabIndex = 2;
             // 
             // SBSMright
             // 
-            this.SBSMright.Location = new System.Drawing.Point(362, 12);
+            this.SBSMright.Location = new System.Drawing.Point(342, 12);
             this.SBSMright.Name = "SBSMright";
             this.SBSMright.Size = new System.Drawing.Size(50, 20);
             this.SBSMright.TabIndex = 3;
             // 
             // SBSMdown
             // 
-            this.SBSMdown.Location = new System.Drawing.Point(418, 12);
+            this.SBSMdown.Location = new System.Drawing.Point(398, 12);
             this.SBSMdown.Name = "SBSMdown";
             this.SBSMdown.Size = new System.Drawing.Size(50, 20);
             this.SBSMdown.TabIndex = 4;
@@ -2991,9 +2991,9 @@ namespace Logon_WorkShop
             "Top",
             "Center",
             "Bottom"});
-            this.comboBox13.Location = new System.Drawing.Point(250, 40);
+            this.comboBox13.Location = new System.Drawing.Point(230, 40);
             this.comboBox13.Name = "comboBox13";
-            this.comboBox13.Size = new System.Drawing.Size(200, 21);
+            this.comboBox13.Size = new System.Drawing.Size(120, 21);
             this.comboBox13.TabIndex = 6;
             this.comboBox13.SelectedIndexChanged += new System.EventHandler(this.comboBox13_SelectedIndexChanged);
             // 
@@ -3017,7 +3017,7 @@ namespace Logon_WorkShop
             "Slider overlay - Default",
             "Slider overlay - Mouse Over",
             "Slider overlay - Mouse Pressed"});
-            this.SBSbox.Location = new System.Drawing.Point(250, 68);
+            this.SBSbox.Location = new System.Drawing.Point(230, 68);
             this.SBSbox.Name = "SBSbox";
             this.SBSbox.Size = new System.Drawing.Size(330, 21);
             this.SBSbox.TabIndex = 8;
@@ -3072,14 +3072,14 @@ namespace Logon_WorkShop
             // 
             // WINwidth
             // 
-            this.WINwidth.Location = new System.Drawing.Point(250, 40);
+            this.WINwidth.Location = new System.Drawing.Point(230, 40);
             this.WINwidth.Name = "WINwidth";
             this.WINwidth.Size = new System.Drawing.Size(50, 20);
             this.WINwidth.TabIndex = 2;
             // 
             // WINheight
             // 
-            this.WINheight.Location = new System.Drawing.Point(306, 40);
+            this.WINheight.Location = new System.Drawing.Point(286, 40);
             this.WINheight.Name = "WINheight";
             this.WINheight.Size = new System.Drawing.Size(50, 20);
             this.WINheight.TabIndex = 3;
@@ -3096,7 +3096,7 @@ namespace Logon_WorkShop
             // WINMleft
             // 
             this.WINMleft.Enabled = false;
-            this.WINMleft.Location = new System.Drawing.Point(250, 68);
+            this.WINMleft.Location = new System.Drawing.Point(230, 68);
             this.WINMleft.Name = "WINMleft";
             this.WINMleft.Size = new System.Drawing.Size(50, 20);
             this.WINMleft.TabIndex = 5;
@@ -3104,7 +3104,7 @@ namespace Logon_WorkShop
             // WINMup
             // 
             this.WINMup.Enabled = false;
-            this.WINMup.Location = new System.Drawing.Point(306, 68);
+            this.WINMup.Location = new System.Drawing.Point(286, 68);
             this.WINMup.Name = "WINMup";
             this.WINMup.Size = new System.Drawing.Size(50, 20);
             this.WINMup.TabIndex = 6;
@@ -3112,7 +3112,7 @@ namespace Logon_WorkShop
             // WINMright
             // 
             this.WINMright.Enabled = false;
-            this.WINMright.Location = new System.Drawing.Point(362, 68);
+            this.WINMright.Location = new System.Drawing.Point(342, 68);
             this.WINMright.Name = "WINMright";
             this.WINMright.Size = new System.Drawing.Size(50, 20);
             this.WINMright.TabIndex = 7;
@@ -3120,7 +3120,7 @@ namespace Logon_WorkShop
             // WINMdown
             // 
             this.WINMdown.Enabled = false;
-            this.WINMdown.Location = new System.Drawing.Point(418, 68);
+            this.WINMdown.Location = new System.Drawing.Point(398, 68);
             this.WINMdown.Name = "WINMdown";
             this.WINMdown.Size = new System.Drawing.Size(50, 20);
             this.WINMdown.TabIndex = 8;
@@ -3137,7 +3137,7 @@ namespace Logon_WorkShop
             // WINPleft
             // 
             this.WINPleft.Enabled = false;
-            this.WINPleft.Location = new System.Drawing.Point(250, 96);
+            this.WINPleft.Location = new System.Drawing.Point(230, 96);
             this.WINPleft.Name = "WINPleft";
             this.WINPleft.Size = new System.Drawing.Size(50, 20);
             this.WINPleft.TabIndex = 10;
@@ -3145,7 +3145,7 @@ namespace Logon_WorkShop
             // WINPup
             // 
             this.WINPup.Enabled = false;
-            this.WINPup.Location = new System.Drawing.Point(306, 96);
+            this.WINPup.Location = new System.Drawing.Point(286, 96);
             this.WINPup.Name = "WINPup";
             this.WINPup.Size = new System.Drawing.Size(50, 20);
             this.WINPup.TabIndex = 11;
@@ -3153,7 +3153,7 @@ namespace Logon_WorkShop
             // WINPright
             // 
             this.WINPright.Enabled = false;
-            this.WINPright.Location = new System.Drawing.Point(362, 96);
+            this.WINPright.Location = new System.Drawing.Point(342, 96);
             this.WINPright.Name = "WINPright";
             this.WINPright.Size = new System.Drawing.Size(50, 20);
             this.WINPright.TabIndex = 12;
@@ -3161,7 +3161,7 @@ namespace Logon_WorkShop
             // WINPdown
             // 
             this.WINPdown.Enabled = false;
-            this.WINPdown.Location = new System.Drawing.Point(418, 96);
+            this.WINPdown.Location = new System.Drawing.Point(398, 96);
             this.WINPdown.Name = "WINPdown";
             this.WINPdown.Size = new System.Drawing.Size(50, 20);
             this.WINPdown.TabIndex = 13;
@@ -3196,9 +3196,9 @@ namespace Logon_WorkShop
             "Expand From Top Left",
             "Expand Horizontally",
             "Expand Vertically"});
-            this.WINAtype.Location = new System.Drawing.Point(250, 152);
+            this.WINAtype.Location = new System.Drawing.Point(230, 152);
             this.WINAtype.Name = "WINAtype";
-            this.WINAtype.Size = new System.Drawing.Size(200, 21);
+            this.WINAtype.Size = new System.Drawing.Size(150, 21);
             this.WINAtype.TabIndex = 16;
             this.WINAtype.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged_1);
             // 
@@ -3215,9 +3215,9 @@ namespace Logon_WorkShop
             "Very Slow",
             "Very Slow With Short Delay",
             "Very Slow With Long Delay"});
-            this.WINAspeed.Location = new System.Drawing.Point(456, 152);
+            this.WINAspeed.Location = new System.Drawing.Point(386, 152);
             this.WINAspeed.Name = "WINAspeed";
-            this.WINAspeed.Size = new System.Drawing.Size(200, 21);
+            this.WINAspeed.Size = new System.Drawing.Size(186, 21);
             this.WINAspeed.TabIndex = 17;
             this.WINAspeed.SelectedIndexChanged += new System.EventHandler(this.WINAspeed_SelectedIndexChanged);
             // 
@@ -3236,7 +3236,7 @@ namespace Logon_WorkShop
             this.Wbox.FormattingEnabled = true;
             this.Wbox.Items.AddRange(new object[] {
             "Window"});
-            this.Wbox.Location = new System.Drawing.Point(250, 180);
+            this.Wbox.Location = new System.Drawing.Point(230, 180);
             this.Wbox.Name = "Wbox";
             this.Wbox.Size = new System.Drawing.Size(330, 21);
             this.Wbox.TabIndex = 19;
@@ -3297,7 +3297,7 @@ namespace Logon_WorkShop
             // OBMleft
             // 
             this.OBMleft.Enabled = false;
-            this.OBMleft.Location = new System.Drawing.Point(250, 40);
+            this.OBMleft.Location = new System.Drawing.Point(230, 40);
             this.OBMleft.Name = "OBMleft";
             this.OBMleft.Size = new System.Drawing.Size(50, 20);
             this.OBMleft.TabIndex = 2;
@@ -3305,7 +3305,7 @@ namespace Logon_WorkShop
             // OBMup
             // 
             this.OBMup.Enabled = false;
-            this.OBMup.Location = new System.Drawing.Point(306, 40);
+            this.OBMup.Location = new System.Drawing.Point(286, 40);
             this.OBMup.Name = "OBMup";
             this.OBMup.Size = new System.Drawing.Size(50, 20);
             this.OBMup.TabIndex = 3;
@@ -3313,7 +3313,7 @@ namespace Logon_WorkShop
             // OBMright
             // 
             this.OBMright.Enabled = false;
-            this.OBMright.Location = new System.Drawing.Point(362, 40);
+            this.OBMright.Location = new System.Drawing.Point(342, 40);
             this.OBMright.Name = "OBMright";
             this.OBMright.Size = new System.Drawing.Size(50, 20);
             this.OBMright.TabIndex = 4;
@@ -3321,7 +3321,7 @@ namespace Logon_WorkShop
             // OBMdown
             // 
             this.OBMdown.Enabled = false;
-            this.OBMdown.Location = new System.Drawing.Point(418, 40);
+            this.OBMdown.Location = new System.Drawing.Point(398, 40);
             this.OBMdown.Name = "OBMdown";
             this.OBMdown.Size = new System.Drawing.Size(50, 20);
             this.OBMdown.TabIndex = 5;
@@ -3338,7 +3338,7 @@ namespace Logon_WorkShop
             // OBPleft
             // 
             this.OBPleft.Enabled = false;
-            this.OBPleft.Location = new System.Drawing.Point(250, 68);
+            this.OBPleft.Location = new System.Drawing.Point(230, 68);
             this.OBPleft.Name = "OBPleft";
             this.OBPleft.Size = new System.Drawing.Size(50, 20);
             this.OBPleft.TabIndex = 7;
@@ -3346,7 +3346,7 @@ namespace Logon_WorkShop
             // OBPup
             // 
             this.OBPup.Enabled = false;
-            this.OBPup.Location = new System.Drawing.Point(306, 68);
+            this.OBPup.Location = new System.Drawing.Point(286, 68);
             this.OBPup.Name = "OBPup";
             this.OBPup.Size = new System.Drawing.Size(50, 20);
             this.OBPup.TabIndex = 8;
@@ -3354,7 +3354,7 @@ namespace Logon_WorkShop
             // OBPright
             // 
             this.OBPright.Enabled = false;
-            this.OBPright.Location = new System.Drawing.Point(362, 68);
+            this.OBPright.Location = new System.Drawing.Point(342, 68);
             this.OBPright.Name = "OBPright";
             this.OBPright.Size = new System.Drawing.Size(50, 20);
             this.OBPright.TabIndex = 9;
@@ -3362,7 +3362,7 @@ namespace Logon_WorkShop
             // OBPdown
             // 
             this.OBPdown.Enabled = false;
-            this.OBPdown.Location = new System.Drawing.Point(418, 68);
+            this.OBPdown.Location = new System.Drawing.Point(398, 68);
             this.OBPdown.Name = "OBPdown";
             this.OBPdown.Size = new System.Drawing.Size(50, 20);
             this.OBPdown.TabIndex = 10;
@@ -3396,9 +3396,9 @@ namespace Logon_WorkShop
             "Expand From Top Left",
             "Expand Horizontally",
             "Expand Vertically"});
-            this.OBAtype.Location = new System.Drawing.Point(250, 124);
+            this.OBAtype.Location = new System.Drawing.Point(230, 124);
             this.OBAtype.Name = "OBAtype";
-            this.OBAtype.Size = new System.Drawing.Size(200, 21);
+            this.OBAtype.Size = new System.Drawing.Size(150, 21);
             this.OBAtype.TabIndex = 13;
             this.OBAtype.SelectedIndexChanged += new System.EventHandler(this.OBAtype_SelectedIndexChanged);
             // 
@@ -3415,9 +3415,9 @@ namespace Logon_WorkShop
             "Very Slow",
             "Very Slow With Short Delay",
             "Very Slow With Long Delay"});
-            this.OBAspeed.Location = new System.Drawing.Point(456, 124);
+            this.OBAspeed.Location = new System.Drawing.Point(386, 124);
             this.OBAspeed.Name = "OBAspeed";
-            this.OBAspeed.Size = new System.Drawing.Size(200, 21);
+            this.OBAspeed.Size = new System.Drawing.Size(186, 21);
             this.OBAspeed.TabIndex = 14;
             this.OBAspeed.SelectedIndexChanged += new System.EventHandler(this.OBAspeed_SelectedIndexChanged);
             // 
@@ -3432,7 +3432,7 @@ namespace Logon_WorkShop
             // 
             // OBheight
             // 
-            this.OBheight.Location = new System.Drawing.Point(250, 152);
+            this.OBheight.Location = new System.Drawing.Point(230, 152);
             this.OBheight.Name = "OBheight";
             this.OBheight.Size = new System.Drawing.Size(50, 20);
             this.OBheight.TabIndex = 16;
@@ -3455,9 +3455,9 @@ namespace Logon_WorkShop
             "Bottom",
             "Left",
             "Right"});
-            this.OBlocation.Location = new System.Drawing.Point(250, 180);
+            this.OBlocation.Location = new System.Drawing.Point(230, 180);
             this.OBlocation.Name = "OBlocation";
-            this.OBlocation.Size = new System.Drawing.Size(200, 21);
+            this.OBlocation.Size = new System.Drawing.Size(120, 21);
             this.OBlocation.TabIndex = 18;
             this.OBlocation.SelectedIndexChanged += new System.EventHandler(this.OBlocation_SelectedIndexChanged);
             // 
@@ -3477,9 +3477,9 @@ namespace Logon_WorkShop
             this.comboBox5.Items.AddRange(new object[] {
             "Enable",
             "Disable"});
-            this.comboBox5.Location = new System.Drawing.Point(250, 208);
+            this.comboBox5.Location = new System.Drawing.Point(230, 208);
             this.comboBox5.Name = "comboBox5";
-            this.comboBox5.Size = new System.Drawing.Size(200, 21);
+            this.comboBox5.Size = new System.Drawing.Size(120, 21);
             this.comboBox5.TabIndex = 20;
             this.comboBox5.SelectedIndexChanged += new System.EventHandler(this.comboBox5_SelectedIndexChanged);
             // 
@@ -3510,7 +3510,7 @@ namespace Logon_WorkShop
             "Buttons Under Branding Picture Aligned Left(Bar Right)",
             "Buttons Under Branding Picture Aligned Center(Bar Right)",
             "Buttons Under Branding Picture Aligned Right(Bar Right)"});
-            this.comboBox16.Location = new System.Drawing.Point(250, 236);
+            this.comboBox16.Location = new System.Drawing.Point(230, 236);
             this.comboBox16.Name = "comboBox16";
             this.comboBox16.Size = new System.Drawing.Size(330, 21);
             this.comboBox16.TabIndex = 22;
@@ -3532,7 +3532,7 @@ namespace Logon_WorkShop
             this.OBbox.Items.AddRange(new object[] {
             "Options bar background",
             "Windows branding picture"});
-            this.OBbox.Location = new System.Drawing.Point(250, 264);
+            this.OBbox.Location = new System.Drawing.Point(230, 264);
             this.OBbox.Name = "OBbox";
             this.OBbox.Size = new System.Drawing.Size(330, 21);
             this.OBbox.TabIndex = 24;
@@ -3590,9 +3590,9 @@ namespace Logon_WorkShop
             "Top Right",
             "Top Center",
             "Disable Animation"});
-            this.comboBox2.Location = new System.Drawing.Point(250, 12);
+            this.comboBox2.Location = new System.Drawing.Point(230, 12);
             this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(200, 21);
+            this.comboBox2.Size = new System.Drawing.Size(132, 21);
             this.comboBox2.TabIndex = 1;
             this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged_1);
             // 
@@ -3607,14 +3607,14 @@ namespace Logon_WorkShop
             // 
             // STAwidth
             // 
-            this.STAwidth.Location = new System.Drawing.Point(250, 40);
+            this.STAwidth.Location = new System.Drawing.Point(230, 40);
             this.STAwidth.Name = "STAwidth";
             this.STAwidth.Size = new System.Drawing.Size(50, 20);
             this.STAwidth.TabIndex = 3;
             // 
             // STAheight
             // 
-            this.STAheight.Location = new System.Drawing.Point(306, 40);
+            this.STAheight.Location = new System.Drawing.Point(286, 40);
             this.STAheight.Name = "STAheight";
             this.STAheight.Size = new System.Drawing.Size(50, 20);
             this.STAheight.TabIndex = 4;
@@ -3642,7 +3642,7 @@ namespace Logon_WorkShop
             // STMleft
             // 
             this.STMleft.Enabled = false;
-            this.STMleft.Location = new System.Drawing.Point(250, 96);
+            this.STMleft.Location = new System.Drawing.Point(230, 96);
             this.STMleft.Name = "STMleft";
             this.STMleft.Size = new System.Drawing.Size(50, 20);
             this.STMleft.TabIndex = 7;
@@ -3650,7 +3650,7 @@ namespace Logon_WorkShop
             // STMup
             // 
             this.STMup.Enabled = false;
-            this.STMup.Location = new System.Drawing.Point(306, 96);
+            this.STMup.Location = new System.Drawing.Point(286, 96);
             this.STMup.Name = "STMup";
             this.STMup.Size = new System.Drawing.Size(50, 20);
             this.STMup.TabIndex = 8;
@@ -3658,7 +3658,7 @@ namespace Logon_WorkShop
             // STMright
             // 
             this.STMright.Enabled = false;
-            this.STMright.Location = new System.Drawing.Point(362, 96);
+            this.STMright.Location = new System.Drawing.Point(342, 96);
             this.STMright.Name = "STMright";
             this.STMright.Size = new System.Drawing.Size(50, 20);
             this.STMright.TabIndex = 9;
@@ -3666,7 +3666,7 @@ namespace Logon_WorkShop
             // STMdown
             // 
             this.STMdown.Enabled = false;
-            this.STMdown.Location = new System.Drawing.Point(418, 96);
+            this.STMdown.Location = new System.Drawing.Point(398, 96);
             this.STMdown.Name = "STMdown";
             this.STMdown.Size = new System.Drawing.Size(50, 20);
             this.STMdown.TabIndex = 10;
@@ -3683,7 +3683,7 @@ namespace Logon_WorkShop
             // STPleft
             // 
             this.STPleft.Enabled = false;
-            this.STPleft.Location = new System.Drawing.Point(250, 124);
+            this.STPleft.Location = new System.Drawing.Point(230, 124);
             this.STPleft.Name = "STPleft";
             this.STPleft.Size = new System.Drawing.Size(50, 20);
             this.STPleft.TabIndex = 12;
@@ -3691,7 +3691,7 @@ namespace Logon_WorkShop
             // STPup
             // 
             this.STPup.Enabled = false;
-            this.STPup.Location = new System.Drawing.Point(306, 124);
+            this.STPup.Location = new System.Drawing.Point(286, 124);
             this.STPup.Name = "STPup";
             this.STPup.Size = new System.Drawing.Size(50, 20);
             this.STPup.TabIndex = 13;
@@ -3699,7 +3699,7 @@ namespace Logon_WorkShop
             // STPright
             // 
             this.STPright.Enabled = false;
-            this.STPright.Location = new System.Drawing.Point(362, 124);
+            this.STPright.Location = new System.Drawing.Point(342, 124);
             this.STPright.Name = "STPright";
             this.STPright.Size = new System.Drawing.Size(50, 20);
             this.STPright.TabIndex = 14;
@@ -3707,7 +3707,7 @@ namespace Logon_WorkShop
             // STPdown
             // 
             this.STPdown.Enabled = false;
-            this.STPdown.Location = new System.Drawing.Point(418, 124);
+            this.STPdown.Location = new System.Drawing.Point(398, 124);
             this.STPdown.Name = "STPdown";
             this.STPdown.Size = new System.Drawing.Size(50, 20);
             this.STPdown.TabIndex = 15;
@@ -3741,9 +3741,9 @@ namespace Logon_WorkShop
             "Expand From Top Left",
             "Expand Horizontally",
             "Expand Vertically"});
-            this.STAtype.Location = new System.Drawing.Point(250, 180);
+            this.STAtype.Location = new System.Drawing.Point(230, 180);
             this.STAtype.Name = "STAtype";
-            this.STAtype.Size = new System.Drawing.Size(200, 21);
+            this.STAtype.Size = new System.Drawing.Size(150, 21);
             this.STAtype.TabIndex = 18;
             this.STAtype.SelectedIndexChanged += new System.EventHandler(this.STAtype_SelectedIndexChanged);
             // 
@@ -3760,9 +3760,9 @@ namespace Logon_WorkShop
             "Very Slow",
             "Very Slow With Short Delay",
             "Very Slow With Long Delay"});
-            this.STAspeed.Location = new System.Drawing.Point(456, 180);
+            this.STAspeed.Location = new System.Drawing.Point(386, 180);
             this.STAspeed.Name = "STAspeed";
-            this.STAspeed.Size = new System.Drawing.Size(200, 21);
+            this.STAspeed.Size = new System.Drawing.Size(186, 21);
             this.STAspeed.TabIndex = 19;
             this.STAspeed.SelectedIndexChanged += new System.EventHandler(this.STAspeed_SelectedIndexChanged);
             // 
@@ -3802,9 +3802,9 @@ namespace Logon_WorkShop
             "Left",
             "Right",
             "Center"});
-            this.comboBox3.Location = new System.Drawing.Point(250, 236);
+            this.comboBox3.Location = new System.Drawing.Point(230, 236);
             this.comboBox3.Name = "comboBox3";
-            this.comboBox3.Size = new System.Drawing.Size(200, 21);
+            this.comboBox3.Size = new System.Drawing.Size(120, 21);
             this.comboBox3.TabIndex = 23;
             this.comboBox3.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
             // 
@@ -3823,7 +3823,7 @@ namespace Logon_WorkShop
             this.STbox.FormattingEnabled = true;
             this.STbox.Items.AddRange(new object[] {
             "Background"});
-            this.STbox.Location = new System.Drawing.Point(250, 264);
+            this.STbox.Location = new System.Drawing.Point(230, 264);
             this.STbox.Name = "STbox";
             this.STbox.Size = new System.Drawing.Size(330, 21);
             this.STbox.TabIndex = 25;
@@ -3879,7 +3879,7 @@ namespace Logon_WorkShop
             // BOMleft
             // 
             this.BOMleft.Enabled = false;
-            this.BOMleft.Location = new System.Drawing.Point(250, 40);
+            this.BOMleft.Location = new System.Drawing.Point(230, 40);
             this.BOMleft.Name = "BOMleft";
             this.BOMleft.Size = new System.Drawing.Size(50, 20);
             this.BOMleft.TabIndex = 2;
@@ -3887,7 +3887,7 @@ namespace Logon_WorkShop
             // BOMup
             // 
             this.BOMup.Enabled = false;
-            this.BOMup.Location = new System.Drawing.Point(306, 40);
+            this.BOMup.Location = new System.Drawing.Point(286, 40);
             this.BOMup.Name = "BOMup";
             this.BOMup.Size = new System.Drawing.Size(50, 20);
             this.BOMup.TabIndex = 3;
@@ -3895,7 +3895,7 @@ namespace Logon_WorkShop
             // BOMright
             // 
             this.BOMright.Enabled = false;
-            this.BOMright.Location = new System.Drawing.Point(362, 40);
+            this.BOMright.Location = new System.Drawing.Point(342, 40);
             this.BOMright.Name = "BOMright";
             this.BOMright.Size = new System.Drawing.Size(50, 20);
             this.BOMright.TabIndex = 4;
@@ -3903,7 +3903,7 @@ namespace Logon_WorkShop
             // BOMdown
             // 
             this.BOMdown.Enabled = false;
-            this.BOMdown.Location = new System.Drawing.Point(418, 40);
+            this.BOMdown.Location = new System.Drawing.Point(398, 40);
             this.BOMdown.Name = "BOMdown";
             this.BOMdown.Size = new System.Drawing.Size(50, 20);
             this.BOMdown.TabIndex = 5;
@@ -3920,7 +3920,7 @@ namespace Logon_WorkShop
             // BOPleft
             // 
             this.BOPleft.Enabled = false;
-            this.BOPleft.Location = new System.Drawing.Point(250, 68);
+            this.BOPleft.Location = new System.Drawing.Point(230, 68);
             this.BOPleft.Name = "BOPleft";
             this.BOPleft.Size = new System.Drawing.Size(50, 20);
             this.BOPleft.TabIndex = 7;
@@ -3928,7 +3928,7 @@ namespace Logon_WorkShop
             // BOPup
             // 
             this.BOPup.Enabled = false;
-            this.BOPup.Location = new System.Drawing.Point(306, 68);
+            this.BOPup.Location = new System.Drawing.Point(286, 68);
             this.BOPup.Name = "BOPup";
             this.BOPup.Size = new System.Drawing.Size(50, 20);
             this.BOPup.TabIndex = 8;
@@ -3936,7 +3936,7 @@ namespace Logon_WorkShop
             // BOPright
             // 
             this.BOPright.Enabled = false;
-            this.BOPright.Location = new System.Drawing.Point(362, 68);
+            this.BOPright.Location = new System.Drawing.Point(342, 68);
             this.BOPright.Name = "BOPright";
             this.BOPright.Size = new System.Drawing.Size(50, 20);
             this.BOPright.TabIndex = 9;
@@ -3944,7 +3944,7 @@ namespace Logon_WorkShop
             // BOPdown
             // 
             this.BOPdown.Enabled = false;
-            this.BOPdown.Location = new System.Drawing.Point(418, 68);
+            this.BOPdown.Location = new System.Drawing.Point(398, 68);
             this.BOPdown.Name = "BOPdown";
             this.BOPdown.Size = new System.Drawing.Size(50, 20);
             this.BOPdown.TabIndex = 10;
@@ -3979,9 +3979,9 @@ namespace Logon_WorkShop
             "Expand From Top Left",
             "Expand Horizontally",
             "Expand Vertically"});
-            this.BOAtype.Location = new System.Drawing.Point(250, 124);
+            this.BOAtype.Location = new System.Drawing.Point(230, 124);
             this.BOAtype.Name = "BOAtype";
-            this.BOAtype.Size = new System.Drawing.Size(200, 21);
+            this.BOAtype.Size = new System.Drawing.Size(150, 21);
             this.BOAtype.TabIndex = 13;
             this.BOAtype.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
             // 
@@ -3998,9 +3998,9 @@ namespace Logon_WorkShop
             "Very Slow",
             "Very Slow With Short Delay",
             "Very Slow With Long Delay"});
-            this.BOAspeed.Location = new System.Drawing.Point(456, 124);
+            this.BOAspeed.Location = new System.Drawing.Point(386, 124);
             this.BOAspeed.Name = "BOAspeed";
-            this.BOAspeed.Size = new System.Drawing.Size(200, 21);
+            this.BOAspeed.Size = new System.Drawing.Size(186, 21);
             this.BOAspeed.TabIndex = 14;
             this.BOAspeed.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
@@ -4027,9 +4027,9 @@ namespace Logon_WorkShop
             "Bottom Left",
             "Bottom",
             "Bottom Right"});
-            this.comboBox4.Location = new System.Drawing.Point(250, 152);
+            this.comboBox4.Location = new System.Drawing.Point(230, 152);
             this.comboBox4.Name = "comboBox4";
-            this.comboBox4.Size = new System.Drawing.Size(200, 21);
+            this.comboBox4.Size = new System.Drawing.Size(120, 21);
             this.comboBox4.TabIndex = 16;
             this.comboBox4.SelectedIndexChanged += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
             // 
@@ -4049,7 +4049,7 @@ namespace Logon_WorkShop
             this.MFbox.Items.AddRange(new object[] {
             "Background",
             "Background overlay"});
-            this.MFbox.Location = new System.Drawing.Point(250, 180);
+            this.MFbox.Location = new System.Drawing.Point(230, 180);
             this.MFbox.Name = "MFbox";
             this.MFbox.Size = new System.Drawing.Size(330, 21);
             this.MFbox.TabIndex = 18;
@@ -4093,9 +4093,9 @@ namespace Logon_WorkShop
             // 
             // LD
             // 
-            this.LD.Location = new System.Drawing.Point(250, 12);
+            this.LD.Location = new System.Drawing.Point(230, 12);
             this.LD.Name = "LD";
-            this.LD.Size = new System.Drawing.Size(300, 20);
+            this.LD.Size = new System.Drawing.Size(240, 20);
             this.LD.TabIndex = 1;
             // 
             // label93
@@ -4109,9 +4109,9 @@ namespace Logon_WorkShop
             // 
             // LA
             // 
-            this.LA.Location = new System.Drawing.Point(250, 40);
+            this.LA.Location = new System.Drawing.Point(230, 40);
             this.LA.Name = "LA";
-            this.LA.Size = new System.Drawing.Size(300, 20);
+            this.LA.Size = new System.Drawing.Size(240, 20);
             this.LA.TabIndex = 3;
             // 
             // label94
@@ -4125,9 +4125,9 @@ namespace Logon_WorkShop
             // 
             // LW
             // 
-            this.LW.Location = new System.Drawing.Point(250, 68);
+            this.LW.Location = new System.Drawing.Point(230, 68);
             this.LW.Name = "LW";
-            this.LW.Size = new System.Drawing.Size(300, 20);
+            this.LW.Size = new System.Drawing.Size(240, 20);
             this.LW.TabIndex = 5;
             // 
             // label95
@@ -4145,7 +4145,7 @@ namespace Logon_WorkShop
             this.Abox.FormattingEnabled = true;
             this.Abox.Items.AddRange(new object[] {
             "Logon preview image"});
-            this.Abox.Location = new System.Drawing.Point(250, 96);
+            this.Abox.Location = new System.Drawing.Point(230, 96);
             this.Abox.Name = "Abox";
             this.Abox.Size = new System.Drawing.Size(330, 21);
             this.Abox.TabIndex = 7;
