@@ -9,19 +9,14 @@ namespace Logon_WorkShop
     {
         private readonly string toolsfile = Application.StartupPath.ToString() + "\\etool.xml";
 
+        private readonly TextBox[] names;
+        private readonly TextBox[] paths;
+
         public opt()
         {
             InitializeComponent();
-        }
-
-        private TextBox[] names()
-        {
-            return new TextBox[] { t1name, t2name, t3name, t4name, t5name };
-        }
-
-        private TextBox[] paths()
-        {
-            return new TextBox[] { t1path, t2path, t3path, t4path, t5path };
+            names = new TextBox[] { t1name, t2name, t3name, t4name, t5name };
+            paths = new TextBox[] { t1path, t2path, t3path, t4path, t5path };
         }
 
         private void opt_Load(object sender, EventArgs e)
@@ -36,8 +31,8 @@ namespace Logon_WorkShop
             {
                 string name = node["t" + (i + 1) + "name"].InnerText;
                 string path = node["t" + (i + 1) + "path"].InnerText;
-                names()[i].Text = name == "n/a" ? "" : name;
-                paths()[i].Text = path == "n/a" ? "" : path;
+                names[i].Text = name == "n/a" ? "" : name;
+                paths[i].Text = path == "n/a" ? "" : path;
             }
         }
 
@@ -45,17 +40,15 @@ namespace Logon_WorkShop
         {
             XmlDocument doc = new XmlDocument();
             doc.LoadXml("<tools></tools>");
-            for (int i = 0; i < 5; i++)
+            foreach (string kind in new string[] { "name", "path" })
             {
-                XmlElement name = doc.CreateElement("t" + (i + 1) + "name");
-                name.InnerText = names()[i].Text == "" ? "n/a" : names()[i].Text;
-                doc.DocumentElement.AppendChild(name);
-            }
-            for (int i = 0; i < 5; i++)
-            {
-                XmlElement path = doc.CreateElement("t" + (i + 1) + "path");
-                path.InnerText = paths()[i].Text == "" ? "n/a" : paths()[i].Text;
-                doc.DocumentElement.AppendChild(path);
+                TextBox[] boxes = kind == "name" ? names : paths;
+                for (int i = 0; i < 5; i++)
+                {
+                    XmlElement element = doc.CreateElement("t" + (i + 1) + kind);
+                    element.InnerText = boxes[i].Text == "" ? "n/a" : boxes[i].Text;
+                    doc.DocumentElement.AppendChild(element);
+                }
             }
             XmlTextWriter writer = new XmlTextWriter(toolsfile, null);
             writer.Formatting = Formatting.Indented;
