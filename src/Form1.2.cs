@@ -236,7 +236,7 @@ namespace Logon_WorkShop
         {
             button9.Visible = false;
             // read the EditorSettings file
-            StreamReader reader = new StreamReader("ESet.xml");
+            StreamReader reader = new StreamReader(Application.StartupPath.ToString() + @"\ESet.xml");
             XmlDocument doc = new XmlDocument();
             doc.Load(reader);
             XmlNodeList NodesSkins = doc.SelectNodes("/ESet");
@@ -593,9 +593,9 @@ namespace Logon_WorkShop
             long a = info.Length;
             long c = a / 1024;
             MessageBox.Show(c.ToString());
-            long b = c / 100;
+            double b = c / 100.0;
             MessageBox.Show(b.ToString());
-            long i = 256 / b;
+            double i = 256 / b;
             MessageBox.Show(i.ToString());
         }
 
@@ -670,9 +670,12 @@ namespace Logon_WorkShop
             // lets modify the registry
             Microsoft.Win32.RegistryKey LogonUI_BKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Authentication\LogonUI");
             Microsoft.Win32.RegistryKey LogonUI_BK = LogonUI_BKey.CreateSubKey(@"Background");
+            LogonUI_BK.Close();
+            LogonUI_BKey.Close();
 
             Microsoft.Win32.RegistryKey LogonUI_B = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Authentication\LogonUI\Background");
             LogonUI_B.SetValue("OEMBackground", 1, Microsoft.Win32.RegistryValueKind.DWord);
+            LogonUI_B.Close();
             enableBackgroundToolStripMenuItem.Enabled = false;
             disableBackgroundToolStripMenuItem.Enabled = true;
         }

@@ -201,9 +201,11 @@ namespace Logon_WorkShop
         private void disableBackgroundToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RegistryKey main = Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Authentication\\LogonUI");
-            main.CreateSubKey("Background");
+            main.CreateSubKey("Background").Close();
             RegistryKey root = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Authentication\LogonUI\Background");
             root.SetValue("OEMBackground", 0, RegistryValueKind.DWord);
+            root.Close();
+            main.Close();
             enableBackgroundToolStripMenuItem.Enabled = true;
             disableBackgroundToolStripMenuItem.Enabled = false;
         }
@@ -258,10 +260,11 @@ namespace Logon_WorkShop
                 {
                     XmlDocument _doc = new XmlDocument();
                     _doc.LoadXml(sout.Text);
-                    XmlTextWriter _txtWriter = new XmlTextWriter(dialog.FileName, null);
-                    _txtWriter.Formatting = Formatting.Indented;
-                    _doc.Save(_txtWriter);
-                    _txtWriter.Close();
+                    using (XmlTextWriter _txtWriter = new XmlTextWriter(dialog.FileName, null))
+                    {
+                        _txtWriter.Formatting = Formatting.Indented;
+                        _doc.Save(_txtWriter);
+                    }
                 }
                 catch (Exception es)
                 {
@@ -292,254 +295,265 @@ namespace Logon_WorkShop
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 StreamReader _strReader = new StreamReader(dialog.FileName);
-                XmlDocument _document = new XmlDocument();
-                _document.XmlResolver = null;
-                _document.Load(_strReader);
-                XmlNodeList _lstOfMessages = _document.SelectNodes("/uifile");
-                foreach (XmlNode _node in _lstOfMessages)
+                try
                 {
-                    Font1.Text = _node["Font1"].InnerText;
-                    Font2.Text = _node["Font2"].InnerText;
-                    Font3.Text = _node["Font3"].InnerText;
-                    Font4.Text = _node["Font4"].InnerText;
-                    Font5.Text = _node["Font5"].InnerText;
-                    CMshadow.Value = Convert.ToDecimal(_node["CMshadow"].InnerText);
-                    CMred.Value = Convert.ToDecimal(_node["CMred"].InnerText);
-                    CMgreen.Value = Convert.ToDecimal(_node["CMgreen"].InnerText);
-                    CMblue.Value =  Convert.ToDecimal(_node["CMblue"].InnerText);
-                    SUred.Value = Convert.ToDecimal(_node["SUred"].InnerText);
-                    SUgreen.Value =  Convert.ToDecimal(_node["SUgreen"].InnerText);
-                    SUblue.Value = Convert.ToDecimal(_node["SUblue"].InnerText);
-                    STred.Value = Convert.ToDecimal(_node["STred"].InnerText);
-                    STgreen.Value = Convert.ToDecimal(_node["STgreen"].InnerText );
-                    STblue.Value = Convert.ToDecimal(_node["STblue"].InnerText);
-                    UNred.Value  = Convert.ToDecimal(_node["UNred"].InnerText);
-                    UNgreen.Value = Convert.ToDecimal(_node["UNgreen"].InnerText );
-                    UNblue.Value = Convert.ToDecimal(_node["UNblue"].InnerText);
-                    comboBox4.SelectedIndex = Convert.ToInt32(_node["comboBox4"].InnerText);
-                    comboBox2.SelectedIndex = Convert.ToInt32(_node["comboBox2"].InnerText);
-                    STAheight.Text = _node["STAheight"].InnerText;
-                    STAwidth.Text = _node["STAwidth"].InnerText ;
-                    if (_node["checkBox6"].InnerText=="True")
+                    XmlDocument _document = new XmlDocument();
+                    _document.XmlResolver = null;
+                    _document.Load(_strReader);
+                    XmlNodeList _lstOfMessages = _document.SelectNodes("/uifile");
+                    foreach (XmlNode _node in _lstOfMessages)
                     {
-                        checkBox6.Checked =true;
-                    }else
-                    {
-                        checkBox6.Checked =false;
-                    }
-                    OBMleft.Text =  _node["OBMleft"].InnerText;
-                    OBMup.Text =  _node["OBMup"].InnerText;
-                    OBMright.Text =  _node["OBMright"].InnerText;
-                    OBMdown.Text =  _node["OBMdown"].InnerText;
-                    OBPleft.Text =  _node["OBPleft"].InnerText;
-                    OBPup.Text =  _node["OBPup"].InnerText;
-                    OBPright.Text =  _node["OBPright"].InnerText;
-                    OBPdown.Text =  _node["OBPdown"].InnerText;
-                    if (_node["checkBox5"].InnerText=="True")
-                    {
-                        checkBox5.Checked =true;
-                    }else
-                    {
-                        checkBox5.Checked =false;
-                    }
-                    OBAtype.SelectedIndex = Convert.ToInt32(_node["OBAtype"].InnerText);
-                    OBAspeed.SelectedIndex = Convert.ToInt32(_node["OBAspeed"].InnerText);
-                    OBheight.Text = _node["OBheight"].InnerText;
-                    comboBox5.SelectedIndex = Convert.ToInt32(_node["comboBox5"].InnerText);
-                    OBlocation.SelectedIndex = Convert.ToInt32(_node["OBlocation"].InnerText);
-                    if (_node["checkBox2"].InnerText=="True")
-                    {
-                        checkBox2.Checked =true;
-                    }else
-                    {
-                        checkBox2.Checked =false;
-                    }
-                    WINMleft.Text = _node["WINMleft"].InnerText;
-                    WINMup.Text = _node["WINMup"].InnerText;
-                    WINMright.Text = _node["WINMright"].InnerText;
-                    WINMdown.Text = _node["WINMdown"].InnerText;
-                    WINPleft.Text = _node["WINPleft"].InnerText;
-                    WINPup.Text = _node["WINPup"].InnerText;
-                    WINPright.Text = _node["WINPright"].InnerText;
-                    WINPdown.Text = _node["WINPdown"].InnerText;
-                    if (_node["WINani"].InnerText=="True")
-                    {
-                        WINani.Checked =  true;
-                    }else
-                    {
-                        WINani.Checked =  false;
-                    }
-                    WINAtype.SelectedIndex = Convert.ToInt32(_node["WINAtype"].InnerText);
-                    WINAspeed.SelectedIndex = Convert.ToInt32(_node["WINAspeed"].InnerText);
-                    WINheight.Text = _node["WINheight"].InnerText;
-                    WINwidth.Text = _node["WINwidth"].InnerText;
-                    if (_node["checkBox4"].InnerText=="True")
-                    {
-                        checkBox4.Checked =true;
-                    }else
-                    {
-                        checkBox4.Checked =false;
-                    }
-                    STMleft.Text = _node["STMleft"].InnerText;
-                    STMup.Text = _node["STMup"].InnerText;
-                    STMright.Text = _node["STMright"].InnerText;
-                    STMdown.Text = _node["STMdown"].InnerText;
-                    STPleft.Text = _node["STPleft"].InnerText;
-                    STPup.Text = _node["STPup"].InnerText;
-                    STPright.Text = _node["STPright"].InnerText;
-                    STPdown.Text = _node["STPdown"].InnerText;
-                    if (_node["checkBox3"].InnerText=="True")
-                    {
-                        checkBox3.Checked =true;
-                    }else
-                    {
-                        checkBox3.Checked =false;
-                    }
-                    STAtype.SelectedIndex = Convert.ToInt32(_node["STAtype"].InnerText);
-                    STAspeed.SelectedIndex = Convert.ToInt32(_node["STAspeed"].InnerText);
-                    STBwidth.Text = _node["STBwidth"].InnerText;
-                    comboBox3.SelectedIndex = Convert.ToInt32(_node["comboBox3"].InnerText);
-                    if (_node["STwidthc"].InnerText=="True")
-                    {
-                        STwidthc.Checked =true;
-                    }else
-                    {
-                        STwidthc.Checked =false;
-                    }
-                    if (_node["checkBox1"].InnerText=="True")
-                    {
-                        checkBox1.Checked =true;
-                    }else
-                    {
-                        checkBox1.Checked =false;
-                    }
-                    BOMleft.Text = _node["BOMleft"].InnerText;
-                    BOMup.Text = _node["BOMup"].InnerText;
-                    BOMright.Text = _node["BOMright"].InnerText;
-                    BOMdown.Text = _node["BOMdown"].InnerText;
-                    BOPleft.Text = _node["BOPleft"].InnerText;
-                    BOPup.Text = _node["BOPup"].InnerText;
-                    BOPright.Text = _node["BOPright"].InnerText;
-                    BOPdown.Text = _node["BOPdown"].InnerText;
-                    if (_node["BOani"].InnerText=="True")
-                    {
-                        BOani.Checked =true;
-                    }else
-                    {
-                        BOani.Checked =false;
-                    }
-                    BOAtype.SelectedIndex = Convert.ToInt32(_node["BOAtype"].InnerText);
-                    BOAspeed.SelectedIndex = Convert.ToInt32(_node["BOAspeed"].InnerText);
-                    PEwidth.Text = _node["PEwidth"].InnerText;
-                    PEheight.Text = _node["PEheight"].InnerText;
-                    PEMleft.Text = _node["PEMleft"].InnerText;
-                    PEMup.Text = _node["PEMup"].InnerText;
-                    PEMright.Text = _node["PEMright"].InnerText;
-                    PEMdown.Text = _node["PEMdown"].InnerText;
-                    PEPleft.Text = _node["PEPleft"].InnerText;
-                    PEPup.Text = _node["PEPup"].InnerText;
-                    PEPright.Text = _node["PEPright"].InnerText;
-                    PEPdown.Text = _node["PEPdown"].InnerText;
-                    ULwidth.Text = _node["ULwidth"].InnerText;
-                    ULheight.Text = _node["ULheight"].InnerText;
-                    if (_node["ULwidthC"].InnerText=="True")
-                    {
-                        ULwidthC.Checked =true;
-                    }else
-                    {
-                        ULwidthC.Checked =false;
-                    }
-                    comboBox8.SelectedIndex = Convert.ToInt32(_node["comboBox8"].InnerText);
-                    comboBox9.SelectedIndex = Convert.ToInt32(_node["comboBox9"].InnerText);
-                    UPZwidth.Text = _node["UPZwidth"].InnerText;
-                    UPZheight.Text = _node["UPZheight"].InnerText;
-                    UPZMleft.Text = _node["UPZMleft"].InnerText;
-                    UPZMup.Text = _node["UPZMup"].InnerText;
-                    UPZMright.Text = _node["UPZMright"].InnerText;
-                    UPZMdown.Text =_node["UPZMdown"].InnerText;
-                    UPZPleft.Text = _node["UPZPleft"].InnerText;
-                    UPZPup.Text = _node["UPZPup"].InnerText;
-                    UPZPright.Text = _node["UPZPright"].InnerText;
-                    UPZPdown.Text = _node["UPZPdown"].InnerText;
-                    UPZPwidth.Text =_node["UPZPwidth"].InnerText;
-                    UPZPheight.Text = _node["UPZPheight"].InnerText;
-                    UPNwidth.Text = _node["UPNwidth"].InnerText;
-                    UPNheight.Text = _node["UPNheight"].InnerText;
-                    UPNMleft.Text = _node["UPNMleft"].InnerText;
-                    UPNMup.Text =_node["UPNMup"].InnerText;
-                    UPNMright.Text = _node["UPNMright"].InnerText;
-                    UPNMdown.Text = _node["UPNMdown"].InnerText;
-                    UPNPleft.Text = _node["UPNPleft"].InnerText;
-                    UPNPup.Text = _node["UPNPup"].InnerText;
-                    UPNPright.Text = _node["UPNPright"].InnerText;
-                    UPNPdown.Text =_node["UPNPdown"].InnerText;
-                    UPNPwidth.Text = _node["UPNPwidth"].InnerText;
-                    UPNPheight.Text =_node["UPNPheight"].InnerText;
-                    NUTheight.Text = _node["NUTheight"].InnerText;
-                    CBMleft.Text = _node["CBMleft"].InnerText;
-                    CBMup.Text = _node["CBMup"].InnerText;
-                    CBMright.Text = _node["CBMright"].InnerText;
-                    CBMdown.Text = _node["CBMdown"].InnerText;
-                    CBPleft.Text = _node["CBPleft"].InnerText;
-                    CBPup.Text = _node["CBPup"].InnerText;
-                    CBPright.Text = _node["CBPright"].InnerText;
-                    CBPdown.Text = _node["CBPdown"].InnerText;
-                    CBwidth.Text = _node["CBwidth"].InnerText;
-                    CBheight.Text = _node["CBheight"].InnerText;
-                    comboBox14.SelectedIndex = Convert.ToInt32(_node["comboBox14"].InnerText);
-                    comboBox15.SelectedIndex = Convert.ToInt32(_node["comboBox15"].InnerText);
-                    comboBox12.SelectedIndex = Convert.ToInt32(_node["comboBox12"].InnerText);
-                    SDOMleft.Text = _node["SDOMleft"].InnerText;
-                    SDOMup.Text = _node["SDOMup"].InnerText;
-                    SDOMright.Text = _node["SDOMright"].InnerText;
-                    SDOMdown.Text = _node["SDOMdown"].InnerText;
-                    SDOPleft.Text = _node["SDOPleft"].InnerText;
-                    SDOPup.Text = _node["SDOPup"].InnerText;
-                    SDOPright.Text = _node["SDOPright"].InnerText;
-                    SDOPdown.Text = _node["SDOPdown"].InnerText;
-                    SDOwidth.Text = _node["SDOwidth"].InnerText;
-                    SDOheight.Text = _node["SDOheight"].InnerText;
-                    comboBox11.SelectedIndex = Convert.ToInt32(_node["comboBox11"].InnerText);
-                    SDOtext.Text = _node["SDOtext"].InnerText;
-                    comboBox7.SelectedIndex = Convert.ToInt32(_node["comboBox7"].InnerText);
-                    comboBox1.SelectedIndex = Convert.ToInt32(_node["comboBox1"].InnerText);
-                    SBwidth.Text = _node["SBwidth"].InnerText;
-                    SBheight.Text = _node["SBheight"].InnerText;
-                    SBMleft.Text = _node["SBMleft"].InnerText;
-                    SBMup.Text = _node["SBMup"].InnerText;
-                    SBMright.Text = _node["SBMright"].InnerText;
-                    SBMdown.Text = _node["SBMdown"].InnerText;
-                    SBdistance.Text = _node["SBdistance"].InnerText;
-                    comboBox6.SelectedIndex = Convert.ToInt32(_node["comboBox6"].InnerText);
-                    ABwidth.Text = _node["ABwidth"].InnerText;
-                    ABheight.Text = _node["ABheight"].InnerText;
-                    SBSMleft.Text = _node["SBSMleft"].InnerText;
-                    SBSMup.Text = _node["SBSMup"].InnerText;
-                    SBSMright.Text = _node["SBSMright"].InnerText;
-                    SBSMdown.Text = _node["SBSMdown"].InnerText;
-                    comboBox13.SelectedIndex = Convert.ToInt32(_node["comboBox13"].InnerText);
-                    SDMleft.Text = _node["SDMleft"].InnerText;
-                    SDMup.Text = _node["SDMup"].InnerText;
-                    SDMright.Text = _node["SDMright"].InnerText;
-                    SDMdown.Text = _node["SDMdown"].InnerText;
-                    SDPleft.Text = _node["SDPleft"].InnerText;
-                    SDPup.Text = _node["SDPup"].InnerText;
-                    SDPright.Text = _node["SDPright"].InnerText;
-                    SDPdown.Text = _node["SDPdown"].InnerText;
-                    SDwidth.Text = _node["SDwidth"].InnerText;
-                    SDheight.Text = _node["SDheight"].InnerText;
-                    comboBox10.SelectedIndex = Convert.ToInt32(_node["comboBox10"].InnerText);
-                    GBMleft.Text = _node["GBMleft"].InnerText;
-                    GBMup.Text = _node["GBMup"].InnerText;
-                    GBMright.Text = _node["GBMright"].InnerText;
-                    GBMdown.Text = _node["GBMdown"].InnerText;
-                    GBPleft.Text = _node["GBPleft"].InnerText;
-                    GBPup.Text = _node["GBPup"].InnerText;
-                    GBPright.Text = _node["GBPright"].InnerText;
-                    GBPdown.Text = _node["GBPdown"].InnerText;
+                        Font1.Text = _node["Font1"].InnerText;
+                        Font2.Text = _node["Font2"].InnerText;
+                        Font3.Text = _node["Font3"].InnerText;
+                        Font4.Text = _node["Font4"].InnerText;
+                        Font5.Text = _node["Font5"].InnerText;
+                        CMshadow.Value = Convert.ToDecimal(_node["CMshadow"].InnerText);
+                        CMred.Value = Convert.ToDecimal(_node["CMred"].InnerText);
+                        CMgreen.Value = Convert.ToDecimal(_node["CMgreen"].InnerText);
+                        CMblue.Value =  Convert.ToDecimal(_node["CMblue"].InnerText);
+                        SUred.Value = Convert.ToDecimal(_node["SUred"].InnerText);
+                        SUgreen.Value =  Convert.ToDecimal(_node["SUgreen"].InnerText);
+                        SUblue.Value = Convert.ToDecimal(_node["SUblue"].InnerText);
+                        STred.Value = Convert.ToDecimal(_node["STred"].InnerText);
+                        STgreen.Value = Convert.ToDecimal(_node["STgreen"].InnerText );
+                        STblue.Value = Convert.ToDecimal(_node["STblue"].InnerText);
+                        UNred.Value  = Convert.ToDecimal(_node["UNred"].InnerText);
+                        UNgreen.Value = Convert.ToDecimal(_node["UNgreen"].InnerText );
+                        UNblue.Value = Convert.ToDecimal(_node["UNblue"].InnerText);
+                        comboBox4.SelectedIndex = Convert.ToInt32(_node["comboBox4"].InnerText);
+                        comboBox2.SelectedIndex = Convert.ToInt32(_node["comboBox2"].InnerText);
+                        STAheight.Text = _node["STAheight"].InnerText;
+                        STAwidth.Text = _node["STAwidth"].InnerText ;
+                        if (_node["checkBox6"].InnerText=="True")
+                        {
+                            checkBox6.Checked =true;
+                        }else
+                        {
+                            checkBox6.Checked =false;
+                        }
+                        OBMleft.Text =  _node["OBMleft"].InnerText;
+                        OBMup.Text =  _node["OBMup"].InnerText;
+                        OBMright.Text =  _node["OBMright"].InnerText;
+                        OBMdown.Text =  _node["OBMdown"].InnerText;
+                        OBPleft.Text =  _node["OBPleft"].InnerText;
+                        OBPup.Text =  _node["OBPup"].InnerText;
+                        OBPright.Text =  _node["OBPright"].InnerText;
+                        OBPdown.Text =  _node["OBPdown"].InnerText;
+                        if (_node["checkBox5"].InnerText=="True")
+                        {
+                            checkBox5.Checked =true;
+                        }else
+                        {
+                            checkBox5.Checked =false;
+                        }
+                        OBAtype.SelectedIndex = Convert.ToInt32(_node["OBAtype"].InnerText);
+                        OBAspeed.SelectedIndex = Convert.ToInt32(_node["OBAspeed"].InnerText);
+                        OBheight.Text = _node["OBheight"].InnerText;
+                        comboBox5.SelectedIndex = Convert.ToInt32(_node["comboBox5"].InnerText);
+                        OBlocation.SelectedIndex = Convert.ToInt32(_node["OBlocation"].InnerText);
+                        if (_node["checkBox2"].InnerText=="True")
+                        {
+                            checkBox2.Checked =true;
+                        }else
+                        {
+                            checkBox2.Checked =false;
+                        }
+                        WINMleft.Text = _node["WINMleft"].InnerText;
+                        WINMup.Text = _node["WINMup"].InnerText;
+                        WINMright.Text = _node["WINMright"].InnerText;
+                        WINMdown.Text = _node["WINMdown"].InnerText;
+                        WINPleft.Text = _node["WINPleft"].InnerText;
+                        WINPup.Text = _node["WINPup"].InnerText;
+                        WINPright.Text = _node["WINPright"].InnerText;
+                        WINPdown.Text = _node["WINPdown"].InnerText;
+                        if (_node["WINani"].InnerText=="True")
+                        {
+                            WINani.Checked =  true;
+                        }else
+                        {
+                            WINani.Checked =  false;
+                        }
+                        WINAtype.SelectedIndex = Convert.ToInt32(_node["WINAtype"].InnerText);
+                        WINAspeed.SelectedIndex = Convert.ToInt32(_node["WINAspeed"].InnerText);
+                        WINheight.Text = _node["WINheight"].InnerText;
+                        WINwidth.Text = _node["WINwidth"].InnerText;
+                        if (_node["checkBox4"].InnerText=="True")
+                        {
+                            checkBox4.Checked =true;
+                        }else
+                        {
+                            checkBox4.Checked =false;
+                        }
+                        STMleft.Text = _node["STMleft"].InnerText;
+                        STMup.Text = _node["STMup"].InnerText;
+                        STMright.Text = _node["STMright"].InnerText;
+                        STMdown.Text = _node["STMdown"].InnerText;
+                        STPleft.Text = _node["STPleft"].InnerText;
+                        STPup.Text = _node["STPup"].InnerText;
+                        STPright.Text = _node["STPright"].InnerText;
+                        STPdown.Text = _node["STPdown"].InnerText;
+                        if (_node["checkBox3"].InnerText=="True")
+                        {
+                            checkBox3.Checked =true;
+                        }else
+                        {
+                            checkBox3.Checked =false;
+                        }
+                        STAtype.SelectedIndex = Convert.ToInt32(_node["STAtype"].InnerText);
+                        STAspeed.SelectedIndex = Convert.ToInt32(_node["STAspeed"].InnerText);
+                        STBwidth.Text = _node["STBwidth"].InnerText;
+                        comboBox3.SelectedIndex = Convert.ToInt32(_node["comboBox3"].InnerText);
+                        if (_node["STwidthc"].InnerText=="True")
+                        {
+                            STwidthc.Checked =true;
+                        }else
+                        {
+                            STwidthc.Checked =false;
+                        }
+                        if (_node["checkBox1"].InnerText=="True")
+                        {
+                            checkBox1.Checked =true;
+                        }else
+                        {
+                            checkBox1.Checked =false;
+                        }
+                        BOMleft.Text = _node["BOMleft"].InnerText;
+                        BOMup.Text = _node["BOMup"].InnerText;
+                        BOMright.Text = _node["BOMright"].InnerText;
+                        BOMdown.Text = _node["BOMdown"].InnerText;
+                        BOPleft.Text = _node["BOPleft"].InnerText;
+                        BOPup.Text = _node["BOPup"].InnerText;
+                        BOPright.Text = _node["BOPright"].InnerText;
+                        BOPdown.Text = _node["BOPdown"].InnerText;
+                        if (_node["BOani"].InnerText=="True")
+                        {
+                            BOani.Checked =true;
+                        }else
+                        {
+                            BOani.Checked =false;
+                        }
+                        BOAtype.SelectedIndex = Convert.ToInt32(_node["BOAtype"].InnerText);
+                        BOAspeed.SelectedIndex = Convert.ToInt32(_node["BOAspeed"].InnerText);
+                        PEwidth.Text = _node["PEwidth"].InnerText;
+                        PEheight.Text = _node["PEheight"].InnerText;
+                        PEMleft.Text = _node["PEMleft"].InnerText;
+                        PEMup.Text = _node["PEMup"].InnerText;
+                        PEMright.Text = _node["PEMright"].InnerText;
+                        PEMdown.Text = _node["PEMdown"].InnerText;
+                        PEPleft.Text = _node["PEPleft"].InnerText;
+                        PEPup.Text = _node["PEPup"].InnerText;
+                        PEPright.Text = _node["PEPright"].InnerText;
+                        PEPdown.Text = _node["PEPdown"].InnerText;
+                        ULwidth.Text = _node["ULwidth"].InnerText;
+                        ULheight.Text = _node["ULheight"].InnerText;
+                        if (_node["ULwidthC"].InnerText=="True")
+                        {
+                            ULwidthC.Checked =true;
+                        }else
+                        {
+                            ULwidthC.Checked =false;
+                        }
+                        comboBox8.SelectedIndex = Convert.ToInt32(_node["comboBox8"].InnerText);
+                        comboBox9.SelectedIndex = Convert.ToInt32(_node["comboBox9"].InnerText);
+                        UPZwidth.Text = _node["UPZwidth"].InnerText;
+                        UPZheight.Text = _node["UPZheight"].InnerText;
+                        UPZMleft.Text = _node["UPZMleft"].InnerText;
+                        UPZMup.Text = _node["UPZMup"].InnerText;
+                        UPZMright.Text = _node["UPZMright"].InnerText;
+                        UPZMdown.Text =_node["UPZMdown"].InnerText;
+                        UPZPleft.Text = _node["UPZPleft"].InnerText;
+                        UPZPup.Text = _node["UPZPup"].InnerText;
+                        UPZPright.Text = _node["UPZPright"].InnerText;
+                        UPZPdown.Text = _node["UPZPdown"].InnerText;
+                        UPZPwidth.Text =_node["UPZPwidth"].InnerText;
+                        UPZPheight.Text = _node["UPZPheight"].InnerText;
+                        UPNwidth.Text = _node["UPNwidth"].InnerText;
+                        UPNheight.Text = _node["UPNheight"].InnerText;
+                        UPNMleft.Text = _node["UPNMleft"].InnerText;
+                        UPNMup.Text =_node["UPNMup"].InnerText;
+                        UPNMright.Text = _node["UPNMright"].InnerText;
+                        UPNMdown.Text = _node["UPNMdown"].InnerText;
+                        UPNPleft.Text = _node["UPNPleft"].InnerText;
+                        UPNPup.Text = _node["UPNPup"].InnerText;
+                        UPNPright.Text = _node["UPNPright"].InnerText;
+                        UPNPdown.Text =_node["UPNPdown"].InnerText;
+                        UPNPwidth.Text = _node["UPNPwidth"].InnerText;
+                        UPNPheight.Text =_node["UPNPheight"].InnerText;
+                        NUTheight.Text = _node["NUTheight"].InnerText;
+                        CBMleft.Text = _node["CBMleft"].InnerText;
+                        CBMup.Text = _node["CBMup"].InnerText;
+                        CBMright.Text = _node["CBMright"].InnerText;
+                        CBMdown.Text = _node["CBMdown"].InnerText;
+                        CBPleft.Text = _node["CBPleft"].InnerText;
+                        CBPup.Text = _node["CBPup"].InnerText;
+                        CBPright.Text = _node["CBPright"].InnerText;
+                        CBPdown.Text = _node["CBPdown"].InnerText;
+                        CBwidth.Text = _node["CBwidth"].InnerText;
+                        CBheight.Text = _node["CBheight"].InnerText;
+                        comboBox14.SelectedIndex = Convert.ToInt32(_node["comboBox14"].InnerText);
+                        comboBox15.SelectedIndex = Convert.ToInt32(_node["comboBox15"].InnerText);
+                        comboBox12.SelectedIndex = Convert.ToInt32(_node["comboBox12"].InnerText);
+                        SDOMleft.Text = _node["SDOMleft"].InnerText;
+                        SDOMup.Text = _node["SDOMup"].InnerText;
+                        SDOMright.Text = _node["SDOMright"].InnerText;
+                        SDOMdown.Text = _node["SDOMdown"].InnerText;
+                        SDOPleft.Text = _node["SDOPleft"].InnerText;
+                        SDOPup.Text = _node["SDOPup"].InnerText;
+                        SDOPright.Text = _node["SDOPright"].InnerText;
+                        SDOPdown.Text = _node["SDOPdown"].InnerText;
+                        SDOwidth.Text = _node["SDOwidth"].InnerText;
+                        SDOheight.Text = _node["SDOheight"].InnerText;
+                        comboBox11.SelectedIndex = Convert.ToInt32(_node["comboBox11"].InnerText);
+                        SDOtext.Text = _node["SDOtext"].InnerText;
+                        comboBox7.SelectedIndex = Convert.ToInt32(_node["comboBox7"].InnerText);
+                        comboBox1.SelectedIndex = Convert.ToInt32(_node["comboBox1"].InnerText);
+                        SBwidth.Text = _node["SBwidth"].InnerText;
+                        SBheight.Text = _node["SBheight"].InnerText;
+                        SBMleft.Text = _node["SBMleft"].InnerText;
+                        SBMup.Text = _node["SBMup"].InnerText;
+                        SBMright.Text = _node["SBMright"].InnerText;
+                        SBMdown.Text = _node["SBMdown"].InnerText;
+                        SBdistance.Text = _node["SBdistance"].InnerText;
+                        comboBox6.SelectedIndex = Convert.ToInt32(_node["comboBox6"].InnerText);
+                        ABwidth.Text = _node["ABwidth"].InnerText;
+                        ABheight.Text = _node["ABheight"].InnerText;
+                        SBSMleft.Text = _node["SBSMleft"].InnerText;
+                        SBSMup.Text = _node["SBSMup"].InnerText;
+                        SBSMright.Text = _node["SBSMright"].InnerText;
+                        SBSMdown.Text = _node["SBSMdown"].InnerText;
+                        comboBox13.SelectedIndex = Convert.ToInt32(_node["comboBox13"].InnerText);
+                        SDMleft.Text = _node["SDMleft"].InnerText;
+                        SDMup.Text = _node["SDMup"].InnerText;
+                        SDMright.Text = _node["SDMright"].InnerText;
+                        SDMdown.Text = _node["SDMdown"].InnerText;
+                        SDPleft.Text = _node["SDPleft"].InnerText;
+                        SDPup.Text = _node["SDPup"].InnerText;
+                        SDPright.Text = _node["SDPright"].InnerText;
+                        SDPdown.Text = _node["SDPdown"].InnerText;
+                        SDwidth.Text = _node["SDwidth"].InnerText;
+                        SDheight.Text = _node["SDheight"].InnerText;
+                        comboBox10.SelectedIndex = Convert.ToInt32(_node["comboBox10"].InnerText);
+                        GBMleft.Text = _node["GBMleft"].InnerText;
+                        GBMup.Text = _node["GBMup"].InnerText;
+                        GBMright.Text = _node["GBMright"].InnerText;
+                        GBMdown.Text = _node["GBMdown"].InnerText;
+                        GBPleft.Text = _node["GBPleft"].InnerText;
+                        GBPup.Text = _node["GBPup"].InnerText;
+                        GBPright.Text = _node["GBPright"].InnerText;
+                        GBPdown.Text = _node["GBPdown"].InnerText;
 
+                    }
                 }
-                _strReader.Close();
+                catch (Exception es)
+                {
+                    MessageBox.Show(es.Message);
+                    return;
+                }
+                finally
+                {
+                    _strReader.Close();
+                }
                 this.Text = "Logon WorkShop: " + dialog.FileName.ToString();
             }
         }

@@ -209,11 +209,11 @@ namespace Logon_WorkShop
             string tpathrir = tos51 + "ResHacker.exe";
             System.Diagnostics.Process.Start(tpathrir, @"-addoverwrite " + base2 + ", " + base2 + ", " + tos51 + @"uifile.xml , uifile,12402,").WaitForExit();
             string tpathri = tos51 + "ResHacker.exe";
-            System.Diagnostics.Process.Start(tpathri, @"-addoverwrite " + base12 + ", " + base12 + ", " + tos51 + @"120.bmp , bitmap,120,").WaitForExit();
+            System.Diagnostics.Process.Start(tpathri, @"-addoverwrite " + base21 + ", " + base21 + ", " + tos51 + @"120.bmp , bitmap,120,").WaitForExit();
             string tpathrif1 = tos51 + "ResHacker.exe";
-            System.Diagnostics.Process.Start(tpathrif1, @"-addoverwrite " + base12 + ", " + base12 + ", " + tos51 + @"120.bmp , bitmap,1120,").WaitForExit();
+            System.Diagnostics.Process.Start(tpathrif1, @"-addoverwrite " + base21 + ", " + base21 + ", " + tos51 + @"120.bmp , bitmap,1120,").WaitForExit();
             string tpathrif2 = tos51 + "ResHacker.exe";
-            System.Diagnostics.Process.Start(tpathrif2, @"-addoverwrite " + base12 + ", " + base12 + ", " + tos51 + @"120.bmp , bitmap,2120,").WaitForExit();
+            System.Diagnostics.Process.Start(tpathrif2, @"-addoverwrite " + base21 + ", " + base21 + ", " + tos51 + @"120.bmp , bitmap,2120,").WaitForExit();
             my.ReplaceFileWipe(base1, "NoFile", base2, 1);
             my.ReplaceFileWipe(base12, "NoFile", base21, 1);
             XmlDocument XmlDoc = new XmlDocument();
@@ -228,9 +228,11 @@ namespace Logon_WorkShop
             try
             {
                 RegistryKey key0 = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Authentication\LogonUI");
-                key0.CreateSubKey(@"Background");
+                key0.CreateSubKey(@"Background").Close();
                 RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Authentication\LogonUI\Background");
                 key.SetValue("OEMBackground", 1, RegistryValueKind.DWord);
+                key.Close();
+                key0.Close();
             }
             catch (Exception ex)
             {

@@ -259,11 +259,13 @@ namespace Logon_WorkShop
             }
             this.StatusLabel.Text = "Resizeing Background";
             Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser;
-            key.CreateSubKey("Software\\LogonWS");
+            key.CreateSubKey("Software\\LogonWS").Close();
             Microsoft.Win32.RegistryKey key2 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Authentication\\LogonUI");
-            key2.CreateSubKey("Background");
+            key2.CreateSubKey("Background").Close();
             Microsoft.Win32.RegistryKey key3 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Authentication\\LogonUI\\Background");
             key3.SetValue("OEMBackground", (object)1, Microsoft.Win32.RegistryValueKind.DWord);
+            key3.Close();
+            key2.Close();
             System.IO.File.Copy(this.label151.Text.Replace("\\Bitmap", "\\") + "Background.jpg", an);
             System.IO.FileInfo fi = new System.IO.FileInfo(an);
             if (fi.Length >= 262144 /* 256KB */)
@@ -271,6 +273,7 @@ namespace Logon_WorkShop
                 System.IO.File.Copy(an, System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg2.jpg");
                 System.Windows.Forms.MessageBox.Show("1");
                 System.IO.File.Delete(an);
+                new BackgroundChanger.ImagesCreation(System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg2.jpg").run(null, null);
                 System.Windows.Forms.MessageBox.Show("2");
                 System.Windows.Forms.MessageBox.Show("3");
             }

@@ -31,6 +31,7 @@ namespace Logon_WorkShop.Tests
         {
             Registry.LocalMachine.CreateSubKey(LogonUI).SetValue("OEMBackground", 0, RegistryValueKind.DWord);
             File.Delete(Background);
+            File.Copy(Picture("brand.bmp", 12, 5, System.Drawing.Imaging.ImageFormat.Bmp), Path.Combine(Bitmaps, "120.bmp"), true);
             Answer();
             Click("saveAsToolStripMenuItem");
             Assert.Equal(new[] { "Logon Applied" }, Shown);
@@ -42,7 +43,8 @@ namespace Logon_WorkShop.Tests
             }
             using (ZipArchive basebrd = ZipFile.OpenRead(Path.Combine(Windir, "Branding", "Basebrd", "basebrd.dll")))
             {
-                Assert.NotNull(basebrd.GetEntry("BITMAP/120"));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Bitmaps, "120.bmp")), Read(basebrd, "BITMAP/120"));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Bitmaps, "120.bmp")), Read(basebrd, "BITMAP/2120"));
             }
             Assert.Equal("Default", XElement.Load(Path.Combine(Here, "lwsset.xml")).Element("ApplyedSkin").Value);
             Assert.Equal(1, OEMBackground());
@@ -70,6 +72,21 @@ namespace Logon_WorkShop.Tests
             Assert.Equal(new[] { "Background Image Applied Successfully" }, Shown);
             Assert.Equal(File.ReadAllBytes(Path.Combine(Skin, "Background.jpg")), File.ReadAllBytes(Background));
             Assert.Equal(1, OEMBackground());
+            // A background of 256 KB or more is made smaller, not left out.
+            using (Bitmap noise = new Bitmap(800, 600, System.Drawing.Imaging.PixelFormat.Format32bppRgb))
+            {
+                System.Drawing.Imaging.BitmapData data = noise.LockBits(new Rectangle(0, 0, 800, 600), System.Drawing.Imaging.ImageLockMode.WriteOnly, noise.PixelFormat);
+                byte[] pixels = new byte[data.Stride * 600];
+                new Random(1).NextBytes(pixels);
+                System.Runtime.InteropServices.Marshal.Copy(pixels, 0, data.Scan0, pixels.Length);
+                noise.UnlockBits(data);
+                noise.Save(Path.Combine(Skin, "Background.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            Assert.True(new FileInfo(Path.Combine(Skin, "Background.jpg")).Length >= 262144);
+            Shown.Clear();
+            Press("button10");
+            Assert.Equal(new[] { "1", "2", "3", "Background Image Applied Successfully" }, Shown);
+            Assert.InRange(new FileInfo(Background).Length, 1, 262143);
         }
 
         [Fact]

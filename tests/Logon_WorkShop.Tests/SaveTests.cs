@@ -51,6 +51,13 @@ namespace Logon_WorkShop.Tests
             settings.Element("ABwidth").Value = "55";
             settings.Element("comboBox8").Value = "4";
             settings.Element("checkBox1").Value = "False";
+            XElement broken = new XElement(settings);
+            broken.Element("ABheight").Remove();
+            broken.Save(chosen);
+            Answer(Choose(chosen));
+            Click("openToolStripMenuItem");
+            Assert.Equal(2, Shown.Count);
+            Assert.Equal("Logon WorkShop Editor (Default)", Form.Text);
             settings.Save(chosen);
             Answer(Choose(chosen));
             Click("openToolStripMenuItem");
