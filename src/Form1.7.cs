@@ -283,7 +283,10 @@ namespace Logon_WorkShop
                 pic.Image = bmpimg(label151.Text + "\\9.bmp", "");
                 label127.Text = label151.Text + "\\9.bmp";
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width + " px width and " + Image.FromFile(label127.Text).Height + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width + " px width and " + shown.Height + " px height";
+            }
         }
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
@@ -729,7 +732,10 @@ namespace Logon_WorkShop
                 pic.Image = bmpimg(label151.Text + "\\12325.bmp", "");
                 label127.Text = label151.Text + "\\12325.bmp";
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width + " px width and " + Image.FromFile(label127.Text).Height + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width + " px width and " + shown.Height + " px height";
+            }
         }
 
         private void GBbox_SelectedIndexChanged(object sender, EventArgs e)
@@ -769,7 +775,10 @@ namespace Logon_WorkShop
                 pic.Image = bmpimg(label151.Text + "\\12232.bmp", "");
                 label127.Text = label151.Text + "\\12232.bmp";
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width + " px width and " + Image.FromFile(label127.Text).Height + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width + " px width and " + shown.Height + " px height";
+            }
         }
 
         #endregion

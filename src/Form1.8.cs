@@ -56,7 +56,10 @@ namespace Logon_WorkShop
 
             }
 
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
         }
 
@@ -108,7 +111,10 @@ namespace Logon_WorkShop
 
             }
 
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
         }
 
@@ -157,7 +163,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\12285.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
         }
         #endregion shutdown tip
 
@@ -216,7 +225,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\12237.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
         }
 
         private void ZUTbox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -233,7 +245,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\12238.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
         }
 
         private void pic_Click(object sender, System.EventArgs e)
@@ -284,7 +299,10 @@ namespace Logon_WorkShop
 
             }
 
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
         }
 
@@ -327,7 +345,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\12209.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
         }
 
         private void SBSbox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -369,7 +390,10 @@ namespace Logon_WorkShop
 
             }
 
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
         }
 
@@ -381,7 +405,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\2.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
         }
         private void pic_DoubleClick(object sender, System.EventArgs e)
         {
@@ -402,7 +429,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\120.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
         }
 
         private void STbox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -413,7 +443,10 @@ namespace Logon_WorkShop
                 label127.Text = label151.Text + "\\3.bmp";
 
             }
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
 
         }
@@ -436,7 +469,10 @@ namespace Logon_WorkShop
 
             }
 
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
         }
 
@@ -453,7 +489,10 @@ namespace Logon_WorkShop
 
             }
 
-            label149.Text = "Image size is " + Image.FromFile(label127.Text).Width.ToString() + " px width and " + Image.FromFile(label127.Text).Height.ToString() + " px height";
+            using (Image shown = Image.FromFile(label127.Text))
+            {
+                label149.Text = "Image size is " + shown.Width.ToString() + " px width and " + shown.Height.ToString() + " px height";
+            }
 
 
         }
@@ -472,11 +511,12 @@ namespace Logon_WorkShop
 
             Bitmap img2 = new Bitmap(img.Width, img.Height, PixelFormat.Format32bppArgb);
             //需要锁定的源位图区域  
-            BitmapData img1data = img.LockBits(new Rectangle(0, 0, img.Width, img.Height), ImageLockMode.WriteOnly, img.PixelFormat);
+            BitmapData img1data = img.LockBits(new Rectangle(0, 0, img.Width, img.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             //定义数组  
             byte[] img1bytes = new byte[img1data.Stride * img.Height];
             Marshal.Copy(img1data.Scan0, img1bytes, 0, img1data.Stride * img.Height);
             img.UnlockBits(img1data);
+            img.Dispose();
             if (img1data != null)
             {
                 img1data = null;
@@ -591,10 +631,7 @@ namespace Logon_WorkShop
                 {
                     string f = s;
                     File.Delete(f.Replace(".png", ".bmp"));
-                    if (label127.Text != "no file")
-                    {
-                        bmpimg(s, f.Replace(".png", ".bmp"));
-                    }
+                    bmpimg(s, f.Replace(".png", ".bmp"));
 
                 }
                 if (s.EndsWith(".png") == true)
@@ -603,7 +640,10 @@ namespace Logon_WorkShop
                     File.Delete(f);
                 }
             }
-            pic.Image = bmpimg(label127.Text, "");
+            if (label127.Text != "no file")
+            {
+                pic.Image = bmpimg(label127.Text, "");
+            }
 
         }
 
@@ -626,10 +666,7 @@ namespace Logon_WorkShop
                 {
                     string f = s;
                     File.Delete(f.Replace(".png", ".bmp"));
-                    if (label127.Text != "no file")
-                    {
-                        bmpimg(s, f.Replace(".png", ".bmp"));
-                    }
+                    bmpimg(s, f.Replace(".png", ".bmp"));
 
                 }
                 if (s.EndsWith(".png") == true)
@@ -664,6 +701,11 @@ namespace Logon_WorkShop
             Rectangle ModifyRectangle3 = new Rectangle(0, cuttop, cutleft, (image.Height - (cuttop + cutbottom)));
             Bitmap image3 = image.Clone(ModifyRectangle3, image.PixelFormat);
             g.DrawImage(image3, new Point(0, cuttop));
+            g.Dispose();
+            image.Dispose();
+            image1.Dispose();
+            image2.Dispose();
+            image3.Dispose();
             return bmp;
         }
         private Bitmap ImageToResize(string img, int left, int top, int right, int bottom, int width, int height)
@@ -674,9 +716,9 @@ namespace Logon_WorkShop
             Bitmap image = new Bitmap(bmpimg(img, "")); //1为背景分开截图得集合
             Rectangle ModifyRectangle = new Rectangle(0, 0, left, top);
             Bitmap image1 = image.Clone(ModifyRectangle, image.PixelFormat);
-            Rectangle Rectangle2 = new Rectangle(width - right, 0, right, top);
+            Rectangle Rectangle2 = new Rectangle(image.Width - right, 0, right, top);
             Bitmap image2 = image.Clone(Rectangle2, image.PixelFormat);
-            Rectangle Rectangle3 = new Rectangle(left, 0, width - left - right, top);
+            Rectangle Rectangle3 = new Rectangle(left, 0, image.Width - left - right, top);
             Bitmap image3 = image.Clone(Rectangle3, image.PixelFormat);
 
             g.DrawImage(image1, new Point(0, 0));//1

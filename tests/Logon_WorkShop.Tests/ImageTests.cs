@@ -38,12 +38,31 @@ namespace Logon_WorkShop.Tests
             Assert.Equal("BM", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(shown), 0, 2));
             Assert.Equal(new Size(10, 30), SizeOf(shown));
             Assert.Equal(new Size(10, 30), Get<PictureBox>("pic").Image.Size);
-            Assert.Equal(new[] { "Open", "Open" }, Shown);
+            string rgb = Path.Combine(Environment.GetEnvironmentVariable("temp"), "rgb.bmp");
+            using (Bitmap bitmap = new Bitmap(6, 4, PixelFormat.Format24bppRgb))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                {
+                    graphics.Clear(Color.Blue);
+                }
+                bitmap.Save(rgb, ImageFormat.Bmp);
+            }
+            Answer(Choose(rgb));
+            Press("button4");
+            Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)Get<PictureBox>("pic").Image).GetPixel(5, 3).ToArgb());
+            Assert.Equal(new[] { "Open", "Open", "Open" }, Shown);
         }
 
         [Fact]
         public void EditedPngsTurnBackIntoBitmaps()
         {
+            // With no image shown, both turn the PNGs back too.
+            File.Copy(Picture("unshown.png", 5, 3, ImageFormat.Png), Path.Combine(Bitmaps, "12213.png"));
+            Press("button8");
+            Assert.Equal(new Size(5, 3), SizeOf(Path.Combine(Bitmaps, "12213.bmp")));
+            File.Copy(Picture("unshown2.png", 4, 2, ImageFormat.Png), Path.Combine(Bitmaps, "9.png"));
+            Click("reloadToolStripMenuItem");
+            Assert.Equal(new Size(4, 2), SizeOf(Path.Combine(Bitmaps, "9.bmp")));
             Combo("ABbox").SelectedIndex = 0;
             File.Copy(Picture("edited.png", 20, 12, ImageFormat.Png), Path.Combine(Bitmaps, "12213.png"));
             Press("button8");
