@@ -18,8 +18,8 @@ namespace Logon_WorkShop
     {
         public void applyskin()
         {
-            string tostrp2 = Text.Replace("Logon WorkShop Editor (", "");
-            string tostrp1 = tostrp2.Replace(")", "");
+            string tostrp2 = label151.Text.Replace(Application.StartupPath + @"\Logons\", "");
+            string tostrp1 = tostrp2.Replace(@"\Bitmap", "");
             string base1 = Environment.GetEnvironmentVariable("windir") + @"\System32\" + "authui.dll";
             string base2 = Application.StartupPath + @"\Apply\" + "authui.dll";
 

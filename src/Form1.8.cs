@@ -606,8 +606,8 @@ namespace Logon_WorkShop
             g.DrawImage(UpArrow, (362 - Convert.ToInt16(UPNwidth.Text)) / 2, 50, Convert.ToInt16(UPNwidth.Text), Convert.ToInt16(UPNheight.Text));//这是窗口
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
-            string tips = this.Text.Replace("Logon WorkShop Editor (", "");
-            string tipsname = tips.Replace(")", "");
+            string tips = label151.Text.Replace(Application.StartupPath + @"\Logons\", "");
+            string tipsname = tips.Replace(@"\Bitmap", "");
             int hi = 60 + Convert.ToInt16(UPNheight.Text);
             Color settingscolor = System.Drawing.Color.FromArgb(Convert.ToInt16(UNred.Value), Convert.ToInt16(UNgreen.Value), Convert.ToInt16(UNblue.Value));
             SolidBrush brush = new SolidBrush(settingscolor);

@@ -65,6 +65,8 @@ namespace Logon_WorkShop.Tests
             Assert.Equal("Horizontal - Top Left", Combo("comboBox8").SelectedItem);
             Assert.False(Box("BOMleft").Enabled);
             Assert.Equal("Logon WorkShop: " + chosen, Form.Text);
+            Click("saveAsToolStripMenuItem");
+            Assert.Equal("Logon Applied", Shown.Last());
         }
 
         [Fact]
