@@ -453,13 +453,13 @@ namespace Logon_WorkShop
         #endregion switch user tip
         private void MFbox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string s = label151.Text.Replace(@"\Bitmap", @"\");
+            string skinFolder = label151.Text.Replace(@"\Bitmap", @"\");
             
             if (MFbox.SelectedItem.ToString() == "Background")
             {
 
-                pic.Load(s + "Background.jpg");
-                label127.Text = s + "Background.jpg";
+                pic.Load(skinFolder + "Background.jpg");
+                label127.Text = skinFolder + "Background.jpg";
 
             }
             else if (MFbox.SelectedItem.ToString() == "Background overlay")
@@ -482,9 +482,9 @@ namespace Logon_WorkShop
             if (Abox.SelectedItem.ToString() == "Logon preview image")
             {
 
-                string s2 = label151.Text.Replace(@"\Bitmap", @"\");
-                pic.Load(s2 + "Preview.png");
-                label127.Text = s2 + "Preview.png";
+                string skinFolder = label151.Text.Replace(@"\Bitmap", @"\");
+                pic.Load(skinFolder + "Preview.png");
+                label127.Text = skinFolder + "Preview.png";
 
 
             }
@@ -557,10 +557,9 @@ namespace Logon_WorkShop
         private void button11_Click_1(object sender, System.EventArgs e)
         {
         
-            string s2 = label151.Text.Replace(@"\Bitmap", @"\");
-            Image wallpaper = Image.FromFile(s2 + @"\Background.jpg");
-            SizeF size = wallpaper.PhysicalDimension;
-            float wallpaperwidth1 = size.Width;
+            string skinFolder = label151.Text.Replace(@"\Bitmap", @"\");
+            Image wallpaper = Image.FromFile(skinFolder + @"\Background.jpg");
+            float wallpaperwidth1 = wallpaper.PhysicalDimension.Width;
             float wallpaperheight1 = wallpaper.PhysicalDimension.Height;
             float width = 800;
             float height = 600;
@@ -591,34 +590,32 @@ namespace Logon_WorkShop
                  );
           
 
-            Image Preview = Image.FromFile(Environment.GetEnvironmentVariable("homedrive") + @"\Users\All Users\Microsoft\User Account Pictures\Default Pictures\usertile10.bmp");
-            Image UpArrow = bmpimg(label151.Text + "\\12222.bmp", "");
+            Image userTile = Image.FromFile(Environment.GetEnvironmentVariable("homedrive") + @"\Users\All Users\Microsoft\User Account Pictures\Default Pictures\usertile10.bmp");
+            Image tileOverlay = bmpimg(label151.Text + "\\12222.bmp", "");
 
             int logowidth = Convert.ToInt16(UPNPwidth.Text);
             int logoheight = Convert.ToInt16(UPNPheight.Text);
 
             int iconleft = (362 - Convert.ToInt16(UPNwidth.Text)) / 2 + Convert.ToInt16(UPNPleft.Text);
             g.DrawImage(overlay(), new Point(0, 0));
-            g.DrawImage(Preview, iconleft, 50 + Convert.ToInt16(UPNPup.Text), logowidth, logoheight);
+            g.DrawImage(userTile, iconleft, 50 + Convert.ToInt16(UPNPup.Text), logowidth, logoheight);
 
-            int left = Convert.ToInt16(UPNheight.Text) / 2;
-            int up = Convert.ToInt16(UPNPup.Text);
-            g.DrawImage(UpArrow, (362 - Convert.ToInt16(UPNwidth.Text)) / 2, 50, Convert.ToInt16(UPNwidth.Text), Convert.ToInt16(UPNheight.Text));//这是窗口
+            g.DrawImage(tileOverlay, (362 - Convert.ToInt16(UPNwidth.Text)) / 2, 50, Convert.ToInt16(UPNwidth.Text), Convert.ToInt16(UPNheight.Text));//这是窗口
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
-            string tips = label151.Text.Replace(Application.StartupPath + @"\Logons\", "");
-            string tipsname = tips.Replace(@"\Bitmap", "");
-            int hi = 60 + Convert.ToInt16(UPNheight.Text);
+            string skinBitmap = label151.Text.Replace(Application.StartupPath + @"\Logons\", "");
+            string skinName = skinBitmap.Replace(@"\Bitmap", "");
+            int nameTop = 60 + Convert.ToInt16(UPNheight.Text);
             Color settingscolor = System.Drawing.Color.FromArgb(Convert.ToInt16(UNred.Value), Convert.ToInt16(UNgreen.Value), Convert.ToInt16(UNblue.Value));
             SolidBrush brush = new SolidBrush(settingscolor);
-            g.DrawString(tipsname, new Font("Tahoma", 12), brush, new RectangleF(0, (float)hi, (float)(362), (float)(600 - 328)), format);//这是文字
+            g.DrawString(skinName, new Font("Tahoma", 12), brush, new RectangleF(0, nameTop, 362, 600 - 328), format);//这是文字
             Image result = Image.FromHbitmap(preview.GetHbitmap());
             pic.Image = result;
             sp.Enabled = true;
             Clipboard.SetImage(result);
             preview.Dispose();
-            UpArrow.Dispose();
-            Preview.Dispose();
+            tileOverlay.Dispose();
+            userTile.Dispose();
             wallpaper.Dispose();
         }
 
@@ -629,15 +626,13 @@ namespace Logon_WorkShop
             {
                 if (s.EndsWith(".png") == true)
                 {
-                    string f = s;
-                    File.Delete(f.Replace(".png", ".bmp"));
-                    bmpimg(s, f.Replace(".png", ".bmp"));
+                    File.Delete(s.Replace(".png", ".bmp"));
+                    bmpimg(s, s.Replace(".png", ".bmp"));
 
                 }
                 if (s.EndsWith(".png") == true)
                 {
-                    string f = s;
-                    File.Delete(f);
+                    File.Delete(s);
                 }
             }
             if (label127.Text != "no file")
@@ -664,15 +659,13 @@ namespace Logon_WorkShop
             {
                 if (s.EndsWith(".png") == true)
                 {
-                    string f = s;
-                    File.Delete(f.Replace(".png", ".bmp"));
-                    bmpimg(s, f.Replace(".png", ".bmp"));
+                    File.Delete(s.Replace(".png", ".bmp"));
+                    bmpimg(s, s.Replace(".png", ".bmp"));
 
                 }
                 if (s.EndsWith(".png") == true)
                 {
-                    string f = s;
-                    File.Delete(f);
+                    File.Delete(s);
                 }
             }
         }
@@ -692,7 +685,7 @@ namespace Logon_WorkShop
             Int32 cutleft = Convert.ToInt16(BOMleft.Text), cuttop = Convert.ToInt16(BOMup.Text), cutright = Convert.ToInt16(BOMright.Text), cutbottom = Convert.ToInt16(BOMdown.Text);
 
             Bitmap image = new Bitmap(bmpimg(label151.Text + "\\1.bmp", "")); //1为背景分开截图得集合
-            Rectangle ModifyRectangle = new Rectangle(0, 0, Convert.ToInt16(BOMleft.Text), Convert.ToInt16(BOMup.Text));
+            Rectangle ModifyRectangle = new Rectangle(0, 0, cutleft, cuttop);
             Bitmap image1 = image.Clone(ModifyRectangle, image.PixelFormat);
             g.DrawImage(image1, new Point(0, 0));//1
             Rectangle ModifyRectangle2 = new Rectangle(image.Width - cutright, 0, cutright, cuttop);
@@ -733,8 +726,8 @@ namespace Logon_WorkShop
         private void sp_Click(object sender, System.EventArgs e)
         {
             Image result = this.pic.Image;
-            string s2 = label151.Text.Replace(@"\Bitmap", @"\");
-            result.Save(s2 + @"\Preview.png", ImageFormat.Png);
+            string skinFolder = label151.Text.Replace(@"\Bitmap", @"\");
+            result.Save(skinFolder + @"\Preview.png", ImageFormat.Png);
         }
     }
 }
