@@ -243,9 +243,9 @@ namespace Logon_WorkShop
             foreach (XmlNode node in NodesSkins)
             {
                 this.Text = "Logon WorkShop Editor (" + node["Skin"].InnerText + ")";
-                string SKS = node["Skin"].InnerText;
-                string[] bimages = Directory.GetFiles(Application.StartupPath.ToString() + @"\Logons\" + SKS + @"\Bitmap");
-                label151.Text = Application.StartupPath.ToString() + @"\Logons\" + SKS + @"\Bitmap";
+                string skinName = node["Skin"].InnerText;
+                string[] bimages = Directory.GetFiles(Application.StartupPath.ToString() + @"\Logons\" + skinName + @"\Bitmap");
+                label151.Text = Application.StartupPath.ToString() + @"\Logons\" + skinName + @"\Bitmap";
                 foreach (string iname in bimages)
                 {
                     if (iname.EndsWith(".bmp"))
@@ -254,12 +254,12 @@ namespace Logon_WorkShop
                     }
                 }
                 // load settings
-                string settingsfile = Application.StartupPath.ToString() + @"\Logons\" + SKS + @"\settings.xml";
+                string settingsfile = Application.StartupPath.ToString() + @"\Logons\" + skinName + @"\settings.xml";
                 StreamReader sreader = new StreamReader(settingsfile);
                 XmlDocument sdoc = new XmlDocument();
                 sdoc.Load(sreader);
-                XmlNodeList sNodesSkins = sdoc.SelectNodes("/uifile");
-                foreach (XmlNode snode in sNodesSkins)
+                XmlNodeList settingsNodes = sdoc.SelectNodes("/uifile");
+                foreach (XmlNode snode in settingsNodes)
                 {
                     Font1.Text = snode["Font1"].InnerText;
                     Font2.Text = snode["Font2"].InnerText;
@@ -538,8 +538,8 @@ namespace Logon_WorkShop
             // open tools
             StreamReader treader = new StreamReader(Application.StartupPath.ToString() + @"\etool.xml");
             doc.Load(treader);
-            XmlNodeList tNodesSkins = doc.SelectNodes("/tools");
-            foreach (XmlNode tnode in tNodesSkins)
+            XmlNodeList toolNodes = doc.SelectNodes("/tools");
+            foreach (XmlNode tnode in toolNodes)
             {
                 if (!(tnode["t1name"].InnerText == "n/a"))
                 {

@@ -300,8 +300,8 @@ namespace Logon_WorkShop
                     XmlDocument _document = new XmlDocument();
                     _document.XmlResolver = null;
                     _document.Load(_strReader);
-                    XmlNodeList _lstOfMessages = _document.SelectNodes("/uifile");
-                    foreach (XmlNode _node in _lstOfMessages)
+                    XmlNodeList _settingsNodes = _document.SelectNodes("/uifile");
+                    foreach (XmlNode _node in _settingsNodes)
                     {
                         Font1.Text = _node["Font1"].InnerText;
                         Font2.Text = _node["Font2"].InnerText;

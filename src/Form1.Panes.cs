@@ -36,8 +36,8 @@ namespace Logon_WorkShop
                 StreamReader reader = new StreamReader(Application.StartupPath.ToString() + "\\etool.xml");
                 XmlDocument doc = new XmlDocument();
                 doc.Load(reader);
-                XmlNodeList toolyuklevine = doc.SelectNodes("/tools");
-                foreach (XmlNode node in toolyuklevine)
+                XmlNodeList toolNodes = doc.SelectNodes("/tools");
+                foreach (XmlNode node in toolNodes)
                 {
                     if (label127.Text != "no file")
                     {
@@ -86,8 +86,8 @@ namespace Logon_WorkShop
                 StreamReader reader = new StreamReader(Application.StartupPath.ToString() + "\\etool.xml");
                 XmlDocument doc = new XmlDocument();
                 doc.Load(reader);
-                XmlNodeList toolyuklevine = doc.SelectNodes("/tools");
-                foreach (XmlNode node in toolyuklevine)
+                XmlNodeList toolNodes = doc.SelectNodes("/tools");
+                foreach (XmlNode node in toolNodes)
                 {
                     if (label127.Text != "no file")
                     {
@@ -224,8 +224,8 @@ namespace Logon_WorkShop
             StreamReader reader = new StreamReader(Application.StartupPath.ToString() + "\\etool.xml");
             XmlDocument doc = new XmlDocument();
             doc.Load(reader);
-            XmlNodeList toolyuklevine = doc.SelectNodes("/tools");
-            foreach (XmlNode node in toolyuklevine)
+            XmlNodeList toolNodes = doc.SelectNodes("/tools");
+            foreach (XmlNode node in toolNodes)
             {
                 if (node["t1name"].InnerText != "n/a")
                 {

@@ -231,29 +231,18 @@ namespace Logon_WorkShop
             });
 
             // Apply font replacements
-            var modifiedXml = sout.Text;
-            modifiedXml = modifiedXml.Replace("resstr(11800)", Font1.Text);
-            sout.Text = modifiedXml;
-            
-            modifiedXml = sout.Text.Replace("resstr(11801)", Font2.Text);
-            sout.Text = modifiedXml;
-            
-            modifiedXml = sout.Text.Replace("resstr(11802)", Font3.Text);
-            sout.Text = modifiedXml;
-            
-            modifiedXml = sout.Text.Replace("resstr(11803)", Font4.Text);
-            sout.Text = modifiedXml;
-            
-            modifiedXml = sout.Text.Replace("resstr(11804)", Font5.Text);
-            sout.Text = modifiedXml;
+            sout.Text = sout.Text.Replace("resstr(11800)", Font1.Text);
+            sout.Text = sout.Text.Replace("resstr(11801)", Font2.Text);
+            sout.Text = sout.Text.Replace("resstr(11802)", Font3.Text);
+            sout.Text = sout.Text.Replace("resstr(11803)", Font4.Text);
+            sout.Text = sout.Text.Replace("resstr(11804)", Font5.Text);
 
             // Normalize XML formatting
-            var finalXml = sout.Text;
             using (var writer = new StringWriter())
             {
                 try
                 {
-                    var element = XElement.Parse(finalXml);
+                    var element = XElement.Parse(sout.Text);
                     element.Save(writer);
                     sout.Text = writer.ToString();
                 }

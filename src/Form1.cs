@@ -233,21 +233,21 @@ namespace Logon_WorkShop
         private void button10_Click_1(object sender, System.EventArgs e)
         {
             string winsys = System.Environment.GetEnvironmentVariable("windir").ToString();
-            string an = winsys + @"\system32\oobe\info\backgrounds\backgroundDefault.jpg";
-            string ao = winsys + @"\system32\oobe\info";
-            if (System.IO.Directory.Exists(ao) == true)
+            string backgroundFile = winsys + @"\system32\oobe\info\backgrounds\backgroundDefault.jpg";
+            string infoFolder = winsys + @"\system32\oobe\info";
+            if (System.IO.Directory.Exists(infoFolder) == true)
             {
-                if (System.IO.Directory.Exists(ao + "backgrounds") == false && System.IO.Directory.Exists(ao + "backgrounds") == false)
+                if (System.IO.Directory.Exists(infoFolder + "backgrounds") == false && System.IO.Directory.Exists(infoFolder + "backgrounds") == false)
                 {
                     System.IO.Directory.CreateDirectory(winsys + @"\system32\oobe\info\backgrounds");
                 }
             }
-            else if (System.IO.Directory.Exists(ao + "backgrounds") == false)
+            else if (System.IO.Directory.Exists(infoFolder + "backgrounds") == false)
             {
-                System.IO.Directory.CreateDirectory(ao);
+                System.IO.Directory.CreateDirectory(infoFolder);
                 System.IO.Directory.CreateDirectory(winsys + @"\system32\oobe\info\backgrounds");
             }
-            System.IO.File.Delete(an);
+            System.IO.File.Delete(backgroundFile);
             if (System.IO.File.Exists(System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg.jpg"))
             {
                 System.IO.File.Delete(System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg.jpg");
@@ -263,16 +263,16 @@ namespace Logon_WorkShop
             Microsoft.Win32.RegistryKey key2 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Authentication\\LogonUI");
             key2.CreateSubKey("Background").Close();
             Microsoft.Win32.RegistryKey key3 = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Authentication\\LogonUI\\Background");
-            key3.SetValue("OEMBackground", (object)1, Microsoft.Win32.RegistryValueKind.DWord);
+            key3.SetValue("OEMBackground", 1, Microsoft.Win32.RegistryValueKind.DWord);
             key3.Close();
             key2.Close();
-            System.IO.File.Copy(this.label151.Text.Replace("\\Bitmap", "\\") + "Background.jpg", an);
-            System.IO.FileInfo fi = new System.IO.FileInfo(an);
+            System.IO.File.Copy(this.label151.Text.Replace("\\Bitmap", "\\") + "Background.jpg", backgroundFile);
+            System.IO.FileInfo fi = new System.IO.FileInfo(backgroundFile);
             if (fi.Length >= 262144 /* 256KB */)
             {
-                System.IO.File.Copy(an, System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg2.jpg");
+                System.IO.File.Copy(backgroundFile, System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg2.jpg");
                 System.Windows.Forms.MessageBox.Show("1");
-                System.IO.File.Delete(an);
+                System.IO.File.Delete(backgroundFile);
                 new BackgroundChanger.ImagesCreation(System.Environment.GetEnvironmentVariable("temp") + @"\lwsbkg2.jpg").run(null, null);
                 System.Windows.Forms.MessageBox.Show("2");
                 System.Windows.Forms.MessageBox.Show("3");
